@@ -1,0 +1,113 @@
+using CrystalDecisions.Shared;
+
+namespace AlacakVerecek
+{
+	
+	/// <summary>
+	/// Strongly typed wrapper over the embedded Crystal Reports layout; the engine loads the layout
+	/// through the resource names below.
+	/// </summary>
+	public class CrKasaRaporu : CrystalDecisions.CrystalReports.Engine.ReportClass
+	{
+		public CrKasaRaporu()
+		{
+		}
+		
+		public override string ResourceName
+		{
+			get
+			{
+				return "CrKasaRaporu.rpt";
+			}
+			// Setter is empty so the resource name stays fixed; assignments are ignored.
+			set
+			{
+				
+			}
+		}
+		
+		public override bool NewGenerator
+		{
+			get
+			{
+				return true;
+			}
+			set
+			{
+				
+			}
+		}
+		
+		public override string FullResourceName
+		{
+			get
+			{
+				// Must match the manifest name of the embedded .rpt, namespace plus file name, or
+				// the layout cannot be loaded.
+				return "AlacakVerecek.CrKasaRaporu.rpt";
+			}
+			set
+			{
+				
+			}
+		}
+		
+		/// <summary>
+		/// Hidden from designer serialization and the property grid, since the section comes from
+		/// the loaded layout.
+		/// </summary>
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.Browsable(false)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section1
+		{
+			get
+			{
+    // Sections are indexed in layout order, so Section1 through Section5 map to indexes 0 to 4; a
+    // layout with fewer sections fails on access.
+    return base.ReportDefinition.Sections[0];
+			}
+		}
+		
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.Browsable(false)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section2
+		{
+			get
+			{
+				return base.ReportDefinition.Sections[1];
+			}
+		}
+		
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.Browsable(false)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section3
+		{
+			get
+			{
+                return base.ReportDefinition.Sections[2];
+			}
+		}
+		
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.Browsable(false)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section4
+		{
+			get
+			{
+                return base.ReportDefinition.Sections[3];
+			}
+		}
+		
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+		[System.ComponentModel.Browsable(false)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section5
+		{
+			get
+			{
+                return base.ReportDefinition.Sections[4];
+			}
+		}
+	}
+	
+
+}
