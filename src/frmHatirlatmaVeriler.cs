@@ -102,9 +102,9 @@ namespace AlacakVerecek
             try
             {
                 OleDbConnection conn = ortakislem.baglan();
-                // Column lookup by name ignores case, so "id" finds the "Id" column. With no rows,
-                // CurrentRow is null and this throws.
-                int sayac = Convert.ToInt32(dgvHatirlatmakayitlari.Rows[dgvHatirlatmakayitlari.CurrentRow.Index].Cells["id"].Value);
+                // The column is looked up under the name it has, "Id". With no rows, CurrentRow is
+                // null and this throws.
+                int sayac = Convert.ToInt32(dgvHatirlatmakayitlari.Rows[dgvHatirlatmakayitlari.CurrentRow.Index].Cells["Id"].Value);
                
 
                 string sorgu = "SELECT Id,kisikodu,tutar,tutarcinsi,tarih,saat,yapilanislem,aciklama FROM Veriler where id=?";
@@ -115,11 +115,11 @@ namespace AlacakVerecek
                 frmTumislemler.Verilerid = Convert.ToString(sayac);
                 conn.Close();
                 conn.Dispose();
-                dgvHatirlatmakayitlari.Columns["id"].Visible = false;
+                dgvHatirlatmakayitlari.Columns["Id"].Visible = false;
             }
             catch
             {
-                dgvHatirlatmakayitlari.Columns["id"].Visible = false;
+                dgvHatirlatmakayitlari.Columns["Id"].Visible = false;
             }
         }
 

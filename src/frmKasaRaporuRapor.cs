@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.OleDb;
 using CrystalDecisions.CrystalReports.Engine;
-using AlacakVerecek.Raporlar.NakitRaporu;
 
 namespace AlacakVerecek
 {

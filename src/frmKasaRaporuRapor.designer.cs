@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AlacakVerecek.Raporlar.NakitRaporu;
 using System;
 using CrystalDecisions.Windows.Forms;
 namespace AlacakVerecek
