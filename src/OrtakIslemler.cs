@@ -36,7 +36,7 @@ namespace AlacakVerecek
         /// </summary>
         public OleDbConnection baglan()
         {
-            string klasor = Path.GetDirectoryName(typeof(OrtakIslemler).Assembly.Location);
+            string klasor = AppDomain.CurrentDomain.BaseDirectory;
             OleDbConnection baglanti = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(klasor, "AlacakVerecek.mdb"));
             baglanti.Open();
             return baglanti;

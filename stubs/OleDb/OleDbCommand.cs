@@ -25,7 +25,7 @@ namespace System.Data.OleDb
 
     public class OleDbCommand : IDisposable
     {
-        private const RegexOptions Secenek = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline;
+        private const RegexOptions Secenek = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
         private readonly string sql;
         private readonly OleDbConnection baglanti;
 
@@ -71,7 +71,7 @@ namespace System.Data.OleDb
         private SqliteCommand Hazirla()
         {
             // A copy of the SQL with the insides of '...', "..." and [...] blanked, so that markers
-            // and commas in them are not seen.
+            // and commas in them are not seen. Names are read from the SQL itself.
             StringBuilder maske = new StringBuilder(sql);
             char kapanis = '\0';
             for (int i = 0; i < sql.Length; i++)
@@ -91,8 +91,8 @@ namespace System.Data.OleDb
             }
             string m = maske.ToString();
 
-            Match insert = Regex.Match(m, @"^\s*INSERT\s+INTO\s+\[?(\w+)\]?\s*\(([^)]*)\)\s*VALUES\s*\(", Secenek);
-            Match update = Regex.Match(m, @"^\s*UPDATE\s+\[?(\w+)\]?\s", Secenek);
+            Match insert = Regex.Match(sql, @"^\s*INSERT\s+INTO\s+\[?(\w+)\]?\s*\(([^)]*)\)\s*VALUES\s*\(", Secenek);
+            Match update = Regex.Match(sql, @"^\s*UPDATE\s+\[?(\w+)\]?\s", Secenek);
             Dictionary<string, string> turler = null;
             if (insert.Success)
                 turler = SutunTurleri(insert.Groups[1].Value);
@@ -118,14 +118,12 @@ namespace System.Data.OleDb
                         sutun = sutunlar[virgul].Trim().Trim('[', ']');
                 }
                 else if (update.Success)
-                    sutun = Regex.Match(m.Substring(0, isaret.Index), @"\[?(\w+)\]?\s*=\s*$", Secenek).Groups[1].Value;
+                    sutun = Regex.Match(sql.Substring(0, isaret.Index), @"\[?(\w+)\]?\s*=\s*$", Secenek).Groups[1].Value;
 
-                object deger = sira < Parameters.Degerler.Count ? Parameters.Degerler[sira] : null;
+                object deger = Parameters.Degerler[sira];
                 string tur;
-                if (sutun != null && turler != null && turler.TryGetValue(sutun, out tur))
-                    deger = Cevir(deger, tur);
-                else if (deger is DateTime)
-                    deger = OleDbConnection.TarihMetni((DateTime)deger);
+                if (sutun != null && deger is string && turler.TryGetValue(sutun, out tur))
+                    deger = Cevir((string)deger, tur);
                 komut.Parameters.Add(new SqliteParameter { Value = deger ?? DBNull.Value });
                 sira++;
             }
@@ -148,22 +146,16 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// A value written to a column of the given type: text read in the current culture for a
-        /// date ("13.12.2026") or a number ("-1.234,50"), and a date in its stored form.
+        /// Text written to a column of the given type, read in the current culture: a date
+        /// ("13.12.2026") goes in its stored form, a number ("-1.234,50") as a number.
         /// </summary>
-        private static object Cevir(object deger, string tur)
+        private static object Cevir(string metin, string tur)
         {
-            string metin = deger as string;
             if (tur.Contains("DATE"))
-            {
-                if (metin != null)
-                    deger = DateTime.Parse(metin, CultureInfo.CurrentCulture);
-                if (deger is DateTime)
-                    return OleDbConnection.TarihMetni((DateTime)deger);
-            }
-            else if (metin != null && (tur.Contains("INT") || tur.Contains("DOUBLE")))
+                return OleDbConnection.TarihMetni(DateTime.Parse(metin, CultureInfo.CurrentCulture));
+            if (tur.Contains("INT") || tur.Contains("DOUBLE"))
                 return double.Parse(metin, CultureInfo.CurrentCulture);
-            return deger;
+            return metin;
         }
     }
 }
