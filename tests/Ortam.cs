@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using program::AlacakVerecek;
@@ -121,6 +122,7 @@ namespace AlacakVerecek.Tests
         protected void Yanitla(Action eylem, string dugme = "Yes", Action<Form> pencere = null)
         {
             var islenen = new HashSet<Form>();
+            ExceptionDispatchInfo hata = null;
             var zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
             zamanlayici.Tick += (s, e) =>
             {
@@ -140,7 +142,13 @@ namespace AlacakVerecek.Tests
                     }
                     else if (pencere != null)
                     {
-                        pencere(f);
+                        // Run outside the tick, so that the timer answers what pencere opens; a
+                        // failure closes the window and is thrown again when eylem returns.
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try { pencere(f); }
+                            catch (Exception ex) { hata = hata ?? ExceptionDispatchInfo.Capture(ex); f.Close(); }
+                        }));
                     }
                     else
                     {
@@ -159,6 +167,7 @@ namespace AlacakVerecek.Tests
                 zamanlayici.Stop();
                 zamanlayici.Dispose();
             }
+            hata?.Throw();
         }
     }
 }
