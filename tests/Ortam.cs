@@ -36,6 +36,9 @@ namespace AlacakVerecek.Tests
             OrtakIslemler.musterino = OrtakIslemler.AdiSoyadi = OrtakIslemler.sonsorgu = "";
             OrtakIslemler.tarih1 = OrtakIslemler.tarih2 = OrtakIslemler.raporbaslik = "";
             OrtakIslemler.KasaKayitId = 0;
+            OrtakIslemler.tutarcinsi1 = OrtakIslemler.tutarcinsi2 = OrtakIslemler.tutarcinsi3 = "";
+            OrtakIslemler.tutarcinsi4 = OrtakIslemler.tutarcinsi5 = OrtakIslemler.tutarcinsi6 = "";
+            frmTumislemler.Verilerid = null;
         }
 
         public void Dispose()
