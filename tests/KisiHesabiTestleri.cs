@@ -109,11 +109,13 @@ namespace AlacakVerecek.Tests
             Assert.Equal("10,00", Metin(hesap, "txtTlAldiginiz"));
             Assert.Equal("100,00", Metin(hesap, "txtDolarAldiginiz"));
 
+            // The first type, picked from the list as the user does.
             var cins = Bul<ComboBoxEx>(hesap, "cbKisidenAlipverdiklerim");
-            cins.SelectedIndex = cins.FindStringExact("DOLAR");
+            cins.SelectedIndex = 0;
+            Olay(cins, "OnSelectionChangeCommitted");
             Assert.Equal(2, liste.Rows.Count);
-            Assert.Equal("0,00", Metin(hesap, "txtTlAldiginiz"));
-            Assert.Equal("1.100,00", Metin(hesap, "txtDolarAldiginiz"));
+            Assert.Equal("11,00", Metin(hesap, "txtTlAldiginiz"));
+            Assert.Equal("0,00", Metin(hesap, "txtDolarAldiginiz"));
 
             Tikla(hesap, "btnTumKayitlar");
             Assert.Equal(4, liste.Rows.Count);

@@ -155,6 +155,17 @@ namespace DevComponents.DotNetBar.Controls
             }
         }
 
+        /// <summary>
+        /// An item picked from the list shows its text, as in .NET, also when it is the item
+        /// already selected under another text (Mono then leaves the text as it was).
+        /// </summary>
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            if (SelectedIndex >= 0 && Text != GetItemText(SelectedItem))
+                Text = GetItemText(SelectedItem);
+        }
+
         // The designer sets DrawMode = OwnerDrawFixed and no caller draws the items: draw their text.
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
