@@ -15,19 +15,6 @@ namespace AlacakVerecek.Tests
 {
     public class KisiHesabiTestleri : Ortam
     {
-        /// <summary>Writes a record as the Borç forms write it: the amount and dates as text.</summary>
-        private void Kayit(string kisi, string tutar, string cins, string tarih, string tur, string durum = "0", string hatirlatma = null)
-        {
-            string islem = tur == "A" ? "Borç Aldınız" : "Borç Verdiniz";
-            Sql("INSERT INTO Veriler(kisikodu,tutar,tutarcinsi,tarih,saat,aciklama,durum,hatirlatmatarihi,yapilanislem,yapilanislemturu) VALUES(?,?,?,?,?,?,?,?,?,?)",
-                kisi, tutar, cins, tarih, "10:00", "", durum, hatirlatma ?? tarih, islem, tur);
-        }
-
-        private static string Metin(Control form, string kutu)
-        {
-            return Bul<TextBox>(form, kutu).Text;
-        }
-
         [Fact]
         public void Kisi_eklenir_listelenir_ve_cift_tiklayinca_hesabi_acilir()
         {

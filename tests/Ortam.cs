@@ -85,6 +85,18 @@ namespace AlacakVerecek.Tests
             return OrtakIslemler.musterino;
         }
 
+        /// <summary>Writes a record as the Borç forms write it: the amount and dates as text.</summary>
+        protected void Kayit(string kisi, string tutar, string cins, string tarih, string tur, string durum = "0", string hatirlatma = null)
+        {
+            Sql("INSERT INTO Veriler(kisikodu,tutar,tutarcinsi,tarih,saat,aciklama,durum,hatirlatmatarihi,yapilanislem,yapilanislemturu) VALUES(?,?,?,?,?,?,?,?,?,?)",
+                kisi, tutar, cins, tarih, "10:00", "", durum, hatirlatma ?? tarih, tur == "A" ? "Borç Aldınız" : "Borç Verdiniz", tur);
+        }
+
+        protected static string Metin(Control form, string kutu)
+        {
+            return Bul<TextBox>(form, kutu).Text;
+        }
+
         protected static T Ac<T>() where T : Form, new()
         {
             T form = new T();
