@@ -104,8 +104,8 @@ namespace AlacakVerecek.Tests
             }
         }
 
-        [Fact]
-        public void Tum_kayitlar_cinse_gore_toplam_ve_durum_gosterir_cift_tiklayinca_duzenletir()
+        /// <summary>Type 1: 1.500 received, 2.000 given; type 2: 140,50 received; type 3: 300 each way.</summary>
+        private void IkiKisininKayitlari()
         {
             string can = KisiSec("Can", "Ak");
             string ali = KisiSec("Ali", "Veli");
@@ -114,6 +114,12 @@ namespace AlacakVerecek.Tests
             Kayit(ali, "-140,50", "2", "12.01.2025", "A");
             Kayit(ali, "-300,00", "3", "13.01.2025", "A");
             Kayit(can, "300,00", "3", "14.01.2025", "V");
+        }
+
+        [Fact]
+        public void Tum_kayitlar_cinse_gore_toplam_ve_durum_gosterir_cift_tiklayinca_duzenletir()
+        {
+            IkiKisininKayitlari();
 
             var form = Ac<frmTumAldiklarimveVerdiklerim>();
             var liste = Bul<DataGridViewX>(form, "dgvKisiyeaitislemler");
@@ -180,13 +186,7 @@ namespace AlacakVerecek.Tests
         [Fact]
         public void Genel_durum_tum_kayitlarda_cinse_gore_alinan_verilen_ve_net_gosterir()
         {
-            string can = KisiSec("Can", "Ak");
-            string ali = KisiSec("Ali", "Veli");
-            Kayit(ali, "-1.500,00", "1", "10.01.2025", "A");
-            Kayit(can, "2.000,00", "1", "11.01.2025", "V");
-            Kayit(ali, "-140,50", "2", "12.01.2025", "A");
-            Kayit(ali, "-300,00", "3", "13.01.2025", "A");
-            Kayit(can, "300,00", "3", "14.01.2025", "V");
+            IkiKisininKayitlari();
 
             var form = Ac<frmGenelBorcAlacakDurumu>();
 
