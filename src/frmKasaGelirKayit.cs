@@ -52,6 +52,7 @@ namespace AlacakVerecek
                     lblSaat.Text = oku["saat"].ToString();
                     txtTutar.Text = oku["islemtutari"].ToString();
                     txtAciklama.Text = (oku["aciklama"].ToString());
+                    txtKonu.Text = oku["konuadi"].ToString();
 
                 }
             }

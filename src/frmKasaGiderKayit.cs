@@ -334,6 +334,7 @@ namespace AlacakVerecek
                     lblSaat.Text = dr["saat"].ToString();
                     txtTutar.Text = dr["islemtutari"].ToString();
                     txtAciklama.Text = dr["aciklama"].ToString();
+                    txtKonu.Text = dr["konuadi"].ToString();
                 }
             }
             dr.Close();

@@ -121,6 +121,7 @@ namespace AlacakVerecek.Tests
             Assert.Equal("frmKasaGiderKayit", acilan);
             Assert.Equal(0, OrtakIslemler.KasaKayitId);
             Assert.Equal(2, Sql("SELECT id FROM kasahareketleri").Rows.Count);
+            Assert.Equal("Fatura", Sql("SELECT konuadi FROM kasahareketleri WHERE islemtipi=?", "Gider Kayıt [-]").Rows[0]["konuadi"]);
             Assert.Equal("600,00", Bul<TextBoxX>(ana, "txtKasaCikislari").Text);
             Assert.Equal("1.900,00", Bul<TextBoxX>(ana, "txtKasaNet").Text);
 
