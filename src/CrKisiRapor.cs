@@ -1,41 +1,13 @@
-using System.ComponentModel;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace AlacakVerecek
 {
 	/// <summary>
 	/// Strongly typed wrapper over the embedded layout of the person report (frmTumislemlerRapor);
-	/// the engine loads the layout through the resource names below.
+	/// the engine loads the layout through the resource name below.
 	/// </summary>
 	public class CrKisiRapor : ReportClass
 	{
-		public CrKisiRapor()
-		{
-		}
-
-		public override string ResourceName
-		{
-			get
-			{
-				return "CrKisiRapor.rpt";
-			}
-			// Setter is empty so the resource name stays fixed; assignments are ignored.
-			set
-			{
-			}
-		}
-
-		public override bool NewGenerator
-		{
-			get
-			{
-				return true;
-			}
-			set
-			{
-			}
-		}
-
 		public override string FullResourceName
 		{
 			get
@@ -46,60 +18,6 @@ namespace AlacakVerecek
 			}
 			set
 			{
-			}
-		}
-
-		/// <summary>
-		/// Section1 to Section5 index the layout's sections in order (report header, page header,
-		/// details, report footer, page footer).
-		/// </summary>
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[Browsable(false)]
-		public Section Section1
-		{
-			get
-			{
-				return base.ReportDefinition.Sections[0];
-			}
-		}
-
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[Browsable(false)]
-		public Section Section2
-		{
-			get
-			{
-				return base.ReportDefinition.Sections[1];
-			}
-		}
-
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[Browsable(false)]
-		public Section Section3
-		{
-			get
-			{
-				return base.ReportDefinition.Sections[2];
-			}
-		}
-
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[Browsable(false)]
-		public Section Section4
-		{
-			get
-			{
-				return base.ReportDefinition.Sections[3];
-			}
-		}
-
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[Browsable(false)]
-		public Section Section5
-		{
-			get
-			{
-				return base.ReportDefinition.Sections[4];
 			}
 		}
 	}
