@@ -51,8 +51,8 @@ namespace AlacakVerecek
         }
 
         /// <summary>
-        /// Every error here is swallowed by the empty catch, so a bad query or a renamed report
-        /// object leaves the viewer blank and report null. The export buttons then fail and show an
+        /// A bad query or a renamed report object is shown as an exception text and leaves the
+        /// viewer blank and report null or half-filled. The export buttons then fail and show an
         /// exception text.
         /// </summary>
         private void frmSadeceBorcluAlacakliRapor_Load(object sender, EventArgs e)
@@ -112,19 +112,20 @@ namespace AlacakVerecek
                 // already shows the headings and totals.
                 crystalReportViewer1.ReportSource = report;
             }
-            catch
-            { }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.ToString());
+            }
         }
         private void btnPdf_Click(object sender, EventArgs e)
         {
             try
             {
                 saveFileDialog1.Filter = "Acrobat Dosyaları (*.pdf) | *.pdf";
-                // The dialog is shown before DefaultExt is set, so the first export from this form
-                // uses whatever DefaultExt the dialog had before. Later exports use the extension
-                // left by the previous button.
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
+                // DefaultExt is set before the dialog is shown, so a name typed without an
+                // extension gets this button's.
                 saveFileDialog1.DefaultExt = "pdf";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 // from the SaveFileDialog get the path and name of the file and use this as filename for your current reportDocument
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {
@@ -143,8 +144,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Excel Dosyaları (*.xls) | *.xls";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "xls";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 // from the SaveFileDialog get the path and name of the file and use this as filename for your current reportDocument
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {
@@ -163,8 +164,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Word Dosyaları (*.doc) | *.doc";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "doc";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 // from the SaveFileDialog get the path and name of the file and use this as filename for your current reportDocument
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {

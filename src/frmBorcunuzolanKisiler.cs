@@ -59,6 +59,7 @@ namespace AlacakVerecek
             // The grid is bound before the totals loop runs. If the query returns no rows, the
             // grid is empty and all six totals stay at zero.
             dgSadecealacaklilar.DataSource = dt;
+            DataGridDurum();
             // The DataTable is already filled at this point, so closing the connection here does
             // not affect the grid or the totals loop.
             baglanti.Close();
@@ -253,8 +254,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglanti;
-                baglanti = ortakislem.baglan();
+                using OleDbConnection baglanti = ortakislem.baglan();
 
                 string kriter = "";
 
@@ -359,10 +359,12 @@ namespace AlacakVerecek
 
         /// <summary>
         /// Unlike the type filter, this handler has no try block. A null SelectedValue during
-        /// binding, or a database error, raises an exception out of the event.
+        /// binding leaves the list as it is; a database error raises an exception out of the
+        /// event.
         /// </summary>
         private void cbSadecealacaklilarGruplar_TextChanged(object sender, EventArgs e)
         {
+            if (cbSadecealacaklilarGruplar.SelectedValue == null) return;
             // Group id 5 lists all debtors with no group filter, the same as the unfiltered query
             // in the type filter.
             if (cbSadecealacaklilarGruplar.SelectedValue.ToString() == "5")
@@ -380,8 +382,8 @@ namespace AlacakVerecek
             else
             {
                 // This query adds kisiler.grupadi to the select and the group by, so the grid gets
-                // one more column than in the other queries. DataGridDurum is not called again, so
-                // that column keeps default settings. The selected id is compared against grupadi
+                // one more column than in the other queries, which DataGridDurum leaves with
+                // default settings. The selected id is compared against grupadi
                 // as text, and single quotes are doubled so the value cannot end the SQL string
                 // early.
                 SorguListele("SELECT kisiler.Kimlik, kisiler.grupadi, Veriler.kisikodu," +

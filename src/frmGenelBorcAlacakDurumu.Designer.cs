@@ -826,7 +826,7 @@ namespace AlacakVerecek
             // 
             // frmGenelBorcAlacakDurumu
             // 
-            this.AcceptButton = this.buttonX1;
+            this.AcceptButton = this.btnListele;
             this.BackColor = System.Drawing.Color.FromArgb(194, 217, 247);
             this.ClientSize = new System.Drawing.Size(500, 436);
             this.Controls.Add(this.groupPanel5);

@@ -21,7 +21,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 // OleDb binds "?" placeholders by position, not by name, so tarih1 must be added
                 // before tarih2. The "@tarih" names are ignored. The same order rule applies to
                 // every query below.
@@ -53,7 +53,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=2) AND ((yapilanislemturu)='A'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -76,7 +76,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=3) AND ((yapilanislemturu)='A'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -99,7 +99,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=4) AND ((yapilanislemturu)='A'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -122,7 +122,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=5) AND ((yapilanislemturu)='A'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -145,7 +145,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=6) AND ((yapilanislemturu)='A'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -171,7 +171,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=1) AND ((yapilanislemturu)='V'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -194,7 +194,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=2) AND ((yapilanislemturu)='V'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -216,7 +216,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=3) AND ((yapilanislemturu)='V'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -238,7 +238,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=4) AND ((yapilanislemturu)='V'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -260,7 +260,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=5) AND ((yapilanislemturu)='V'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -282,7 +282,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string SqlCumlesi = "SELECT Sum(tutar) AS Toplatutar, tutarcinsi, yapilanislemturu FROM Veriler where tarih>=datevalue(?) AND tarih<=datevalue(?) GROUP BY tutarcinsi, yapilanislemturu HAVING (((tutarcinsi)=6) AND ((yapilanislemturu)='V'))";
                 OleDbCommand komut = new OleDbCommand(SqlCumlesi, baglan);
                 komut.Parameters.AddWithValue("@tarih1", OrtakIslemler.tarih1);
@@ -572,7 +572,6 @@ namespace AlacakVerecek
 
         private void buttonX1_Click(object sender, EventArgs e)
         {
-            // AcceptButton is set to this button, so pressing Enter on the form also closes it.
             this.Close();
         }
         /// <summary>

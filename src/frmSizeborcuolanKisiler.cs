@@ -96,6 +96,7 @@ namespace AlacakVerecek
             OleDbDataAdapter da = new OleDbDataAdapter(text, baglanti);
             da.Fill(dtContent);
             dgSadeceborclular.DataSource = dtContent;
+            DataGridDurum();
             // The connection is released right after Fill, since the loop below works only on the
             // filled table.
             baglanti.Close();
@@ -274,7 +275,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglanti = ortakislem.baglan();
+                using OleDbConnection baglanti = ortakislem.baglan();
                 string sorgu = "";
                 // SelectedValue holds the tutarcinsleri id, compared as text. Any exception here
                 // is dropped and the grid keeps its previous rows, including a null SelectedValue
@@ -320,6 +321,7 @@ namespace AlacakVerecek
         #region Gruplariun Degerleri combobox'a yeni deger verilince
         private void cbSadeceborclularGruplar_TextChanged(object sender, EventArgs e)
         {
+            if (cbSadeceborclularGruplar.SelectedValue == null) return;
             // Group id "5" lists everyone with no group filter, using the same query as form load.
             // Any other id is matched against kisiler.grupadi.
             if (cbSadeceborclularGruplar.SelectedValue.ToString() == "5")

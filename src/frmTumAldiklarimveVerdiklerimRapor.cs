@@ -149,9 +149,9 @@ namespace AlacakVerecek
                 // renders a half-filled page. Printing depends on this assignment too.
                 crystalReportViewer1.ReportSource = report;
             }
-            catch 
+            catch (Exception kayithatasi)
             {
-                
+                MessageBox.Show(kayithatasi.ToString());
             }
         }
 
@@ -160,8 +160,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Acrobat Dosyaları (*.pdf) | *.pdf";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "pdf";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
 
                 // Cancelling the dialog, or closing it with no name, exports nothing and shows no
                 // message.
@@ -185,8 +185,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Excel Dosyaları (*.xls) | *.xls";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "xls";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
 
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != String.Empty)
                 {
@@ -205,8 +205,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Word Dosyaları (*.doc) | *.doc";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "doc";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
 
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != String.Empty)
                 {

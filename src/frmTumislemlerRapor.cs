@@ -205,9 +205,9 @@ namespace AlacakVerecek
                 ////////////////////////////////////////////////////////////
                 crystalReportViewer1.ReportSource = report;
             }
-            catch
+            catch (Exception hatamsj)
             {
-
+                MessageBox.Show(hatamsj.ToString());
             }
 
         }
@@ -223,8 +223,8 @@ namespace AlacakVerecek
                 // A filter is a description and a pattern separated by "|". The part after the bar
                 // is what the dialog uses to match files.
                 saveFileDialog1.Filter = "Acrobat Dosyaları (*.pdf) | *.pdf";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "pdf";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 // Exports only when the user confirmed the dialog and a file name is present.
                 // Cancel does nothing and shows no message.
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
@@ -248,8 +248,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Excel Dosyaları (*.xls) | *.xls";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "xls";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {
                     // The Excel export format writes the .xls layout that matches the filter
@@ -271,8 +271,8 @@ namespace AlacakVerecek
             {
 
                 saveFileDialog1.Filter = "Word Dosyaları (*.doc) | *.doc";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "doc";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {
                     // WordForWindows is Crystal's .doc export format, which matches the filter

@@ -261,6 +261,8 @@ namespace AlacakVerecek.Tests
 
             Sec(form, "cbSadeceborclularTutarCinsleri", "EURO");
             Assert.Equal(new[] { "Can EURO 40" }, Satirlar(liste));
+            Assert.False(liste.Columns["Kimlik"].Visible);
+            Assert.Equal("SİZE OLAN BORCU", liste.Columns["tutar"].HeaderText);
             Assert.Equal("0,00", Metin(form, "txtTlnakit"));
             Assert.Equal("40,00", Metin(form, "txtEuro"));
 
@@ -290,6 +292,8 @@ namespace AlacakVerecek.Tests
             Assert.Empty(Satirlar(liste));
             Assert.Equal("0,00", Metin(form, "txtDolar"));
             Sec(form, "cbSadecealacaklilarTutarCinsleri", "USD");
+            Assert.False(liste.Columns["Kimlik"].Visible);
+            Assert.Equal("BORCUNUZ", liste.Columns["tutar"].HeaderText);
 
             string[] rapor = RaporAc(() => Tikla(form, "btnYazdir"));
 
