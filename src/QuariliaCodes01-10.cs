@@ -315,13 +315,13 @@ namespace AlacakVerecek
 
 		/// <summary>
 		/// Copies the current grid row into the text boxes. With an empty grid there is no current
-		/// row, the exception is swallowed, and the boxes keep their old text.
+		/// row, and the boxes are emptied, so no deleted record stays in them.
 		/// </summary>
 		private void kayit_goster()
 		{
 			try
 			{
-				OleDbConnection OleDbconn = this.ortakislem.baglan();
+				using OleDbConnection OleDbconn = this.ortakislem.baglan();
 				// The key is re-read from the database rather than taken from the grid cells, so
 				// the boxes show the stored values.
 				int id = Convert.ToInt32(this.dgvKonular.Rows[this.dgvKonular.CurrentRow.Index].Cells[0].Value);
@@ -334,6 +334,8 @@ namespace AlacakVerecek
 			}
 			catch
 			{
+				this.txtKonuadi.Text = "";
+				this.txtKonuid.Text = "";
 			}
 			this.dgvKonular.Columns["id"].Visible = false;
 		}
@@ -473,7 +475,7 @@ namespace AlacakVerecek
 		{
 			try
 			{
-				OleDbConnection conn = this.ortakislem.baglan();
+				using OleDbConnection conn = this.ortakislem.baglan();
 				int txtkonuid = Convert.ToInt32(this.dgvKonular.Rows[this.dgvKonular.CurrentRow.Index].Cells[0].Value);
 				OleDbCommand okuk = new OleDbCommand("Select * From kasakonular where id=" + txtkonuid, conn);
 				OleDbDataReader dr = okuk.ExecuteReader();

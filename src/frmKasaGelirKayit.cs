@@ -141,7 +141,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglanti = ortakislem.baglan();
+                using OleDbConnection baglanti = ortakislem.baglan();
 
                 string sql = "";
                 // One method serves both save paths: a non-zero KasaKayitId rewrites that row, and
@@ -211,7 +211,7 @@ namespace AlacakVerecek
 
             if (sorgu == DialogResult.Yes)
             {
-                OleDbConnection baglanti = ortakislem.baglan();
+                using OleDbConnection baglanti = ortakislem.baglan();
 
                 // Delete is reachable only when an existing row was opened, so KasaKayitId is
                 // non-zero here.

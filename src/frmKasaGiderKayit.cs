@@ -412,7 +412,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection con = ortakislem.baglan();
+                using OleDbConnection con = ortakislem.baglan();
                 String query = "";
                 if (OrtakIslemler.KasaKayitId != 0)
                 {
@@ -478,7 +478,7 @@ namespace AlacakVerecek
             DialogResult soru = MessageBox.Show("Bu kayıt Silinecektir. Silmek istediğinizden eminmisiniz? ", "Kayıt Silme ! ", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (soru == DialogResult.Yes)
             {
-                OleDbConnection con = ortakislem.baglan();
+                using OleDbConnection con = ortakislem.baglan();
                 String query = "DELETE FROM kasahareketleri WHERE id=" + OrtakIslemler.KasaKayitId;
                 OleDbCommand komut = new OleDbCommand(query, con);
                 komut.ExecuteNonQuery();

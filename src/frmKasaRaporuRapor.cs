@@ -70,8 +70,9 @@ namespace AlacakVerecek
                 // above fails, the viewer stays empty.
                 crystalReportViewer1.ReportSource = report;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -80,8 +81,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Acrobat Dosyaları (*.pdf) | *.pdf";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "pdf";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 // Both checks are needed, because a cancelled dialog can still hold a name from an
                 // earlier save.
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
@@ -102,8 +103,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Excel Dosyaları (*.xls) | *.xls";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "xls";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {
                     report.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.Excel, saveFileDialog1.FileName);
@@ -121,8 +122,8 @@ namespace AlacakVerecek
             try
             {
                 saveFileDialog1.Filter = "Word Dosyaları (*.doc) | *.doc";
-                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 saveFileDialog1.DefaultExt = "doc";
+                DialogResult sonuc = saveFileDialog1.ShowDialog();
                 if (sonuc == DialogResult.OK && saveFileDialog1.FileName != string.Empty)
                 {
                     report.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.WordForWindows, saveFileDialog1.FileName);

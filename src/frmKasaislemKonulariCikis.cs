@@ -40,9 +40,9 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglanti = ortakislem.baglan();
-                // When the grid is empty, CurrentRow is null and the catch swallows the error. The
-                // text boxes then keep whatever they held before.
+                using OleDbConnection baglanti = ortakislem.baglan();
+                // When the grid is empty, CurrentRow is null and the catch empties the text boxes,
+                // so no deleted record stays in them.
                 int index = Convert.ToInt32(dgvKonular.Rows[dgvKonular.CurrentRow.Index].Cells[0].Value);
                 OleDbCommand komut = new OleDbCommand("SELECT id,islem,konuadi FROM kasakonular WHERE  id=" + index, baglanti);
                 OleDbDataReader dr = komut.ExecuteReader();
@@ -53,7 +53,8 @@ namespace AlacakVerecek
             }
             catch
             {
-
+                txtKonuadi.Text = "";
+                txtKonuid.Text = "";
             }
             // konulari_listele makes the id column visible again on every rebind, so it must be
             // hidden here after each listing. This line runs even when the lookup above fails.
@@ -187,7 +188,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglanti = ortakislem.baglan();
+                using OleDbConnection baglanti = ortakislem.baglan();
                 int id = Convert.ToInt32(dgvKonular.Rows[dgvKonular.CurrentRow.Index].Cells[0].Value);
                 OleDbCommand komut = new OleDbCommand("Select * From kasakonular where id=" + id, baglanti);
                 OleDbDataReader reader = komut.ExecuteReader();
