@@ -17,12 +17,13 @@ namespace AlacakVerecek
 		//Entera basýlýnca butonun üzerine gider
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (keyData == Keys.Return)
+			if (keyData == Keys.Return && !(ActiveControl is IButtonControl))
 			{
 				Control c = GetNextControl(ActiveControl, true);
 
-				// Skips controls that are out of the tab order, such as the read-only txtKisi.
-				while (c != null && c.TabStop == false)
+				// Skips controls that are out of the tab order, such as the read-only txtKisi, and
+				// disabled ones.
+				while (c != null && (c.TabStop == false || !c.Enabled))
 				{
 					c = GetNextControl(c, true);
 				}
@@ -70,7 +71,7 @@ namespace AlacakVerecek
 					UyariCheckd = "0";
 				}
 
-				OleDbConnection baglanti = ortakislem.baglan();
+				using OleDbConnection baglanti = ortakislem.baglan();
 
 				String query = ("INSERT INTO Veriler(kisikodu,tutar,tutarcinsi,tarih,saat,aciklama,durum,hatirlatmatarihi,yapilanislem,yapilanislemturu)VALUES(@kisikodu,@tutar,@tutarcinsi,@tarih,@saat,@aciklama,@durum,@hatirlatmatarihi,@yapilanislem,@yapilanislemturu)");
 				OleDbCommand kaydet = new OleDbCommand(query, baglanti);

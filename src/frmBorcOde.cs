@@ -371,15 +371,15 @@ namespace AlacakVerecek
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && !(this.ActiveControl is IButtonControl))
             {
                 // Enter moves focus forward like Tab, skipping controls with TabStop off such as
-                // txtKisi; if no stoppable control follows, the key falls through to the default
-                // dialog handling.
+                // txtKisi and disabled ones; on a button, or if no stoppable control follows, the
+                // key falls through to the default dialog handling.
                 Control ctrl = this.GetNextControl(this.ActiveControl, true);
                 while (ctrl != null)
                 {
-                    if (ctrl.TabStop == true)
+                    if (ctrl.TabStop == true && ctrl.Enabled)
                     {
                         break;
                     }
@@ -433,7 +433,7 @@ namespace AlacakVerecek
                     durum = "0";
                 }
 
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
 
                 // OLE DB binds parameters by position, not by name, so the AddWithValue calls
                 // below must stay in the same order as the column list.

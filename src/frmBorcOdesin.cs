@@ -32,15 +32,15 @@ namespace AlacakVerecek
         }
 
         /// <summary>
-        /// Enter moves focus to the next control that has TabStop set, skipping read-only txtKisi,
-        /// and falls back to normal handling when none is found.
+        /// Enter moves focus to the next enabled control that has TabStop set, skipping read-only
+        /// txtKisi, and falls back to normal handling on a button or when none is found.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && !(this.ActiveControl is IButtonControl))
             {
                 Control nextControl = this.GetNextControl(this.ActiveControl, true);
-                while ((nextControl != null) && !nextControl.TabStop)
+                while ((nextControl != null) && (!nextControl.TabStop || !nextControl.Enabled))
                     nextControl = this.GetNextControl(nextControl, true);
 
                 if (nextControl != null)
@@ -70,7 +70,7 @@ namespace AlacakVerecek
                     değer = "0";
                 }
 
-                OleDbConnection baglan = ortakislem.baglan();
+                using OleDbConnection baglan = ortakislem.baglan();
                 string sorgu = "INSERT INTO Veriler(kisikodu,tutar,tutarcinsi,tarih,saat,aciklama,durum,hatirlatmatarihi,yapilanislem,yapilanislemturu)VALUES(@kisikodu,@tutar,@tutarcinsi,@tarih,@saat,@aciklama,@durum,@hatirlatmatarihi,@yapilanislem,@yapilanislemturu)";
                 OleDbCommand komut = new OleDbCommand(sorgu, baglan);
                 komut.Parameters.AddWithValue("@kisikodu", lblMusteriNo.Text);

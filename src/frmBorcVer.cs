@@ -20,15 +20,16 @@ namespace AlacakVerecek
 
         /// <summary>
         /// Makes Enter move focus to the next tab stop, like Tab, so entry runs through the form
-        /// without the mouse. Controls with TabStop false, such as the read-only person box, are
-        /// skipped. If no tab stop is found, Enter falls through to the default handling.
+        /// without the mouse. Controls with TabStop false, such as the read-only person box, and
+        /// disabled ones are skipped. On a button, or if no tab stop is found, Enter falls through
+        /// to the default handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && !(this.ActiveControl is IButtonControl))
             {
                 Control control = this.GetNextControl(this.ActiveControl, true);
-                while (control != null && !control.TabStop)
+                while (control != null && (!control.TabStop || !control.Enabled))
                     control = this.GetNextControl(control, true);
                 if (control != null)
                 {
@@ -75,7 +76,7 @@ namespace AlacakVerecek
                     v = "0";
                 }
 
-                OleDbConnection conn = ortakislem.baglan();
+                using OleDbConnection conn = ortakislem.baglan();
                 // OLE DB binds parameters by position, not by name, so the AddWithValue calls
                 // below must follow the column order of this statement.
                 string ekle = "INSERT INTO Veriler(kisikodu,tutar,tutarcinsi,tarih,saat,aciklama,durum,hatirlatmatarihi,yapilanislem,yapilanislemturu)VALUES(@kisikodu,@tutar,@tutarcinsi,@tarih,@saat,@aciklama,@durum,@hatirlatmatarihi,@yapilanislem,@yapilanislemturu)";

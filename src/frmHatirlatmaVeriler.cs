@@ -64,9 +64,9 @@ namespace AlacakVerecek
             dgvHatirlatmakayitlari.Columns["tutar"].SortMode = DataGridViewColumnSortMode.NotSortable;
             dgvHatirlatmakayitlari.Columns["tutar"].Width = 100;
             dgvHatirlatmakayitlari.Columns["tutar"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            // Worked values: 1234.5 shows as 1,234.50, 0.5 as .50 and 0 as .00, with the
+            // Worked values: 1234.5 shows as 1,234.50, 0.5 as 0.50 and 0 as 0.00, with the
             // separators taken from the current culture.
-            dgvHatirlatmakayitlari.Columns["tutar"].DefaultCellStyle.Format = "#,##.00";
+            dgvHatirlatmakayitlari.Columns["tutar"].DefaultCellStyle.Format = "#,##0.00";
 
             dgvHatirlatmakayitlari.Columns["tutarcinsleri.tutarcinsi"].HeaderText = "TUTAR CİNSİ";
             dgvHatirlatmakayitlari.Columns["tutarcinsleri.tutarcinsi"].Visible = true;
@@ -101,7 +101,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection conn = ortakislem.baglan();
+                using OleDbConnection conn = ortakislem.baglan();
                 // The column is looked up under the name it has, "Id". With no rows, CurrentRow is
                 // null and this throws.
                 int sayac = Convert.ToInt32(dgvHatirlatmakayitlari.Rows[dgvHatirlatmakayitlari.CurrentRow.Index].Cells["Id"].Value);

@@ -412,12 +412,13 @@ this.PerformLayout();
 
 protected override bool ProcessDialogKey(Keys keyData)
 {
-if (keyData == Keys.Return)
+if (keyData == Keys.Return && !(ActiveControl is IButtonControl))
 {
 Control control = GetNextControl(ActiveControl, true);
 // Enter moves focus to the next control that takes tab focus, skipping ones like the read-only
-// person box; if none is found, Enter falls through to the default handling.
-while ( control != null && !control.TabStop ) 
+// person box and disabled ones; on a button, or if none is found, Enter falls through to the
+// default handling.
+while ( control != null && (!control.TabStop || !control.Enabled) ) 
 { 
 control = GetNextControl(control, true); 
 }
@@ -440,7 +441,7 @@ private void KayitGöster()
 lblMusteriNo.Text = frmTumislemler.Verilerid;
 lblMusteriNo.Visible = false;
 
-OleDbConnection baglanti = ortakislem.baglan();
+using OleDbConnection baglanti = ortakislem.baglan();
 
 string listele = "SELECT Veriler.Id,Veriler.kisikodu,kisiler.Kimlik,kisiler.adi,kisiler.soyadi,Veriler.tutar, Veriler.tutarcinsi, Veriler.tarih, Veriler.saat, Veriler.aciklama,Veriler.durum, Veriler.hatirlatmatarihi, Veriler.yapilanislem, Veriler.yapilanislemturu FROM Veriler,kisiler WHERE Veriler.kisikodu=kisiler.Kimlik AND Id=@Id";
 OleDbCommand komut = new OleDbCommand(listele, baglanti);
@@ -501,7 +502,7 @@ if (chbUyari.Checked)
 else 
 {uyari = "0"; }
 
-OleDbConnection baglanti = ortakislem.baglan();
+using OleDbConnection baglanti = ortakislem.baglan();
 
 string updatesql = "UPDATE Veriler SET tutar=@tutar,tutarcinsi=@tutarcinsi,tarih=@tarih,saat=@saat,aciklama=@aciklama,durum=@durum,hatirlatmatarihi=@hatirlatmatarihi WHERE Id=@Id";
 OleDbCommand komut = new OleDbCommand(updatesql, baglanti);
@@ -539,9 +540,7 @@ DialogResult Yanit = MessageBox.Show("Yaptığınız işlem kaydedilecek. Kaydet
 if(Yanit == DialogResult.Yes)
 {
 KayitiGuncelle();
-// The update already closes the form when it succeeds; when it fails, this still closes the form
-// after the error message.
-this.Close();
+// The update closes the form when it succeeds; when it fails, the form stays open for another try.
 }
 }
 else 
@@ -607,7 +606,7 @@ private void btnSil_Click(object sender, System.EventArgs e)
 DialogResult Yanit = MessageBox.Show("Bu kayıt Silinecektir. Silmek istediğinizden eminmisiniz? ", "Kayıt Silme ! ", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 if (Yanit == DialogResult.Yes)
 {
-OleDbConnection baglanti = ortakislem.baglan();
+using OleDbConnection baglanti = ortakislem.baglan();
 string sorgula = "DELETE FROM Veriler WHERE Id=@Id";
 OleDbCommand komut = new OleDbCommand(sorgula, baglanti);
 komut.Parameters.AddWithValue("@Id", lblMusteriNo.Text);

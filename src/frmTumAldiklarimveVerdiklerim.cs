@@ -70,7 +70,7 @@ namespace AlacakVerecek
             _Tablo.Columns["tutar"].Width = 100;
             _Tablo.Columns["tutar"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             // Amounts are shown with group separators and two decimals.
-            _Tablo.Columns["tutar"].DefaultCellStyle.Format = "#,##.00";
+            _Tablo.Columns["tutar"].DefaultCellStyle.Format = "#,##0.00";
             _Tablo.Columns["tutarcinsleri.tutarcinsi"].HeaderText = "TUTAR CİNSİ";
             _Tablo.Columns["tutarcinsleri.tutarcinsi"].Visible = true;
             _Tablo.Columns["tutarcinsleri.tutarcinsi"].SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -123,7 +123,7 @@ namespace AlacakVerecek
             MalVerilenler = 0;
             MalNetdurum = 0;
 
-            OleDbConnection bag = ortakislem.baglan();
+            using OleDbConnection bag = ortakislem.baglan();
             System.Data.DataTable _DataSource = new System.Data.DataTable();
             new System.Data.OleDb.OleDbDataAdapter(sorgu, bag).Fill(_DataSource);
             dgvKisiyeaitislemler.DataSource = _DataSource;
@@ -469,7 +469,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection bag = ortakislem.baglan();
+                using OleDbConnection bag = ortakislem.baglan();
                 // The Id of the current row is the key passed to the edit form through
                 // frmTumislemler.Verilerid.
                 int no = Convert.ToInt32(dgvKisiyeaitislemler.Rows[dgvKisiyeaitislemler.CurrentRow.Index].Cells["Id"].Value);

@@ -88,9 +88,8 @@ namespace AlacakVerecek
             dgvKisiyeaitislemler.Columns["tutar"].SortMode = DataGridViewColumnSortMode.NotSortable;
             dgvKisiyeaitislemler.Columns["tutar"].Width = 100;
             dgvKisiyeaitislemler.Columns["tutar"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            // With this custom format 1234.5 shows as "1,234.50". A zero amount shows as ".00"
-            // because "#" drops a leading zero.
-            dgvKisiyeaitislemler.Columns["tutar"].DefaultCellStyle.Format = "#,##.00";
+            // With this custom format 1234.5 shows as "1,234.50" and a zero amount as "0.00".
+            dgvKisiyeaitislemler.Columns["tutar"].DefaultCellStyle.Format = "#,##0.00";
         
 
             dgvKisiyeaitislemler.Columns["tutarcinsleri.tutarcinsi"].HeaderText = "TUTAR CİNSİ";
@@ -167,7 +166,7 @@ namespace AlacakVerecek
 
             // The connection is closed right after Fill. The loop below works only on the filled
             // DataTable.
-            OleDbConnection baglanti = ortakislem.baglan();
+            using OleDbConnection baglanti = ortakislem.baglan();
             DataTable tablo = new DataTable();
             OleDbDataAdapter adaptor = new OleDbDataAdapter(sorgu, baglanti);
             adaptor.Fill(tablo);
@@ -753,7 +752,7 @@ namespace AlacakVerecek
         {
             try
             {
-                OleDbConnection baglanti = ortakislem.baglan();
+                using OleDbConnection baglanti = ortakislem.baglan();
                 // CurrentRow is null when the grid is empty. The exception that follows is what
                 // sends an empty grid to the catch branch.
                 int veriid = Convert.ToInt32(dgvKisiyeaitislemler.Rows[dgvKisiyeaitislemler.CurrentRow.Index].Cells["Id"].Value);

@@ -218,7 +218,7 @@ namespace AlacakVerecek
         {
             try
             {
-                System.Data.OleDb.OleDbConnection baglan = this.ortakislem.baglan();
+                using System.Data.OleDb.OleDbConnection baglan = this.ortakislem.baglan();
                 string cmdText = "UPDATE tutarcinsleri SET tutarcinsi=@tutarcinsi WHERE id=" + id;
                 System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand(cmdText, baglan);
                 // OleDb binds parameters by position, not by name. Any parameter added later must

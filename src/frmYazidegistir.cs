@@ -17,7 +17,7 @@ namespace AlacakVerecek
         {
 
             string sqlselect = "SELECT kisifirmaadi FROM ayarlar";
-            System.Data.OleDb.OleDbConnection baglanti = ortakislem.baglan();
+            using System.Data.OleDb.OleDbConnection baglanti = ortakislem.baglan();
             System.Data.OleDb.OleDbCommand komut = new System.Data.OleDb.OleDbCommand(sqlselect, baglanti);
             System.Data.OleDb.OleDbDataReader dr = komut.ExecuteReader();
             // Only the first row is read; if ayarlar is empty, the indexer below throws.
@@ -37,7 +37,7 @@ namespace AlacakVerecek
         private void ayarlari_kaydet()
         {
 
-            System.Data.OleDb.OleDbConnection bı = ortakislem.baglan();
+            using System.Data.OleDb.OleDbConnection bı = ortakislem.baglan();
             // The update has no WHERE clause, so every row of ayarlar gets the new name; the table
             // is treated as holding a single settings row. OleDb binds the ? by position, not by
             // the parameter name.

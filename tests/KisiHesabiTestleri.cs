@@ -117,16 +117,22 @@ namespace AlacakVerecek.Tests
             var hesap = Ac<frmTumislemler>();
 
             string gosterilen = null;
+            bool hatadanSonraAcik = false;
             Yanitla(() => CiftTikla(Bul<DataGridViewX>(hesap, "dgvKisiyeaitislemler"), 0), "Yes", f =>
             {
                 var tutar = Bul<TextBoxX>(f, "txtTutar");
                 gosterilen = tutar.Text;
+                tutar.Text = "1,2,3";
+                Tikla(f, "btnKaydet");
+                hatadanSonraAcik = f.Visible;
                 tutar.Text = "2000";
                 Olay(tutar, "OnLeave");
                 Tikla(f, "btnKaydet");
             });
 
             Assert.Equal("1500", gosterilen);
+            Assert.Contains(mesajlar, m => m.StartsWith("Kayıt Yapılamadı"));
+            Assert.True(hatadanSonraAcik);
             DataRow kayit = Sql("SELECT * FROM Veriler").Rows[0];
             Assert.Equal(-2000.0, Convert.ToDouble(kayit["tutar"]));
             Assert.Equal("A", kayit["yapilanislemturu"]);
