@@ -59,6 +59,9 @@ namespace AlacakVerecek
             // The grid is bound before the totals loop runs. If the query returns no rows, the
             // grid is empty and all six totals stay at zero.
             dgSadecealacaklilar.DataSource = dt;
+            // Column setup looks columns up by name, so it runs after every bind. It depends on
+            // every query returning the columns Kimlik, kisikodu, Veriler.tutarcinsi, adi,
+            // soyadi, tutar and tutarcinsleri.tutarcinsi. A missing name throws.
             DataGridDurum();
             // The DataTable is already filled at this point, so closing the connection here does
             // not affect the grid or the totals loop.
@@ -204,10 +207,6 @@ namespace AlacakVerecek
                                          " Veriler.tutarcinsi, tutarcinsleri.tutarcinsi" +
                                          " HAVING(((Sum(Veriler.tutar))<0))" +
                                          " ORDER BY kisiler.adi");
-            // Column setup looks columns up by name, so it must run after the first bind. It
-            // depends on every query returning the columns Kimlik, kisikodu, Veriler.tutarcinsi,
-            // adi, soyadi, tutar and tutarcinsleri.tutarcinsi. A missing name throws.
-            DataGridDurum();
         }
 
 

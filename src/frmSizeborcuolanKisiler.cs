@@ -96,6 +96,9 @@ namespace AlacakVerecek
             OleDbDataAdapter da = new OleDbDataAdapter(text, baglanti);
             da.Fill(dtContent);
             dgSadeceborclular.DataSource = dtContent;
+            // Columns exist only after the grid has a DataSource, so the setup follows every
+            // bind. The doubled names such as "Veriler.tutarcinsi" and "tutarcinsleri.tutarcinsi"
+            // are the column names the query's same-named fields produce.
             DataGridDurum();
             // The connection is released right after Fill, since the loop below works only on the
             // filled table.
@@ -229,11 +232,6 @@ namespace AlacakVerecek
             // example, entries of 100 and -30 give 70 and the row shows; entries of 50 and -50
             // give 0 and the person is left out for that type.
             SorguListele("SELECT kisiler.Kimlik, Veriler.kisikodu, kisiler.adi, kisiler.soyadi, Sum(Veriler.tutar) AS tutar, Veriler.tutarcinsi, tutarcinsleri.tutarcinsi FROM tutarcinsleri INNER JOIN (kisiler INNER JOIN Veriler ON kisiler.Kimlik = Veriler.kisikodu) ON tutarcinsleri.id = Veriler.tutarcinsi GROUP BY kisiler.Kimlik, Veriler.kisikodu, kisiler.adi, kisiler.soyadi, Veriler.tutarcinsi, tutarcinsleri.tutarcinsi HAVING(((Sum(Veriler.tutar))>0)) ORDER BY kisiler.adi");
-            // Columns exist only after the grid has a DataSource, so this must follow
-            // SorguListele. The doubled names such as "Veriler.tutarcinsi" and
-            // "tutarcinsleri.tutarcinsi" are the column names the query's same-named fields
-            // produce.
-            DataGridDurum();
         }
 
         #endregion
