@@ -1,3 +1,8 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
 
 namespace AlacakVerecek
@@ -108,6 +113,70 @@ namespace AlacakVerecek
 			}
 		}
 	}
-	
 
+	/// <summary>
+	/// Cache wrapper for CrKasaRaporu. The property setters ignore assignments, so the values are
+	/// fixed.
+	/// </summary>
+	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+	public class CachedCrKasaRaporu : Component, ICachedReport
+	{
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool IsCacheable
+		{
+			get
+			{
+				return true;
+			}
+			set
+			{
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool ShareDBLogonInfo
+		{
+			get
+			{
+				return false;
+			}
+			set
+			{
+			}
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		[Browsable(false)]
+		public virtual TimeSpan CacheTimeOut
+		{
+			get
+			{
+				return CachedReportConstants.DEFAULT_TIMEOUT;
+			}
+			set
+			{
+			}
+		}
+
+		public CachedCrKasaRaporu()
+		{
+		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			CrKasaRaporu report = new CrKasaRaporu();
+			// Passes on this component's Site so the report is sited like its wrapper.
+			report.Site = this.Site;
+			return report;
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			// A null key leaves the cache key to the report engine.
+			string key = null;
+			return key;
+		}
+	}
 }
