@@ -102,7 +102,7 @@ namespace AlacakVerecek {
             // 
             this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
-            this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBackground;
+            this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
             this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
             this.dtHatirlatmatarihi.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
@@ -115,9 +115,9 @@ namespace AlacakVerecek {
             // 
             // 
             // 
-            this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.CalendarDayBackground;
+            this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
             this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
-            this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.CalendarBackground;
+            this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.Class = "";
             this.dtHatirlatmatarihi.MonthCalendar.NavigationBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.dtHatirlatmatarihi.MonthCalendar.TodayButtonVisible = true;
@@ -156,7 +156,7 @@ namespace AlacakVerecek {
             // 
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
-            this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBackground;
+            this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
@@ -169,9 +169,9 @@ namespace AlacakVerecek {
             // 
             // 
             // 
-            this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.CalendarDayBackground;
+            this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
             this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
-            this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.CalendarBackground;
+            this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.dtTarih.MonthCalendar.NavigationBackgroundStyle.Class = "";
             this.dtTarih.MonthCalendar.NavigationBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.dtTarih.MonthCalendar.TodayButtonVisible = true;

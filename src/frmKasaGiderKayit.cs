@@ -96,7 +96,7 @@ namespace AlacakVerecek
             this.btnGozat.Click += new System.EventHandler(this.btnGozat_Click);
             // txtKonu
             this.txtKonu.Border.Class = "TextBoxBorder";
-            this.txtKonu.Border.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.txtKonu.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.txtKonu.Enabled = false;
             this.txtKonu.FocusHighlightEnabled = true;
             this.txtKonu.Location = new System.Drawing.Point(131, 155);
@@ -117,7 +117,7 @@ namespace AlacakVerecek
             this.cbIslemYapilanKasa.TabIndex = 37;
             // txtAciklama
             this.txtAciklama.Border.Class = "TextBoxBorder";
-            this.txtAciklama.Border.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.txtAciklama.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.txtAciklama.FocusHighlightEnabled = true;
             this.txtAciklama.Location = new System.Drawing.Point(131, 187);
             this.txtAciklama.Multiline = true;
@@ -134,7 +134,7 @@ namespace AlacakVerecek
             this.lblOku.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // txtTutar
             this.txtTutar.Border.Class = "TextBoxBorder";
-            this.txtTutar.Border.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.txtTutar.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.txtTutar.FocusHighlightEnabled = true;
             this.txtTutar.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.txtTutar.Location = new System.Drawing.Point(131, 89);
@@ -147,7 +147,7 @@ namespace AlacakVerecek
             this.txtTutar.TextChanged += new System.EventHandler(this.txtTutar_TextChanged);
             // lblSaat
             this.lblSaat.BackgroundStyle.Class = "";
-            this.lblSaat.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.lblSaat.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.lblSaat.Location = new System.Drawing.Point(131, 62);
             this.lblSaat.Name = "lblSaat";
             this.lblSaat.Size = new System.Drawing.Size(75, 23);
@@ -155,7 +155,7 @@ namespace AlacakVerecek
             this.lblSaat.Text = "lblSaat";
             // dtTarih
             this.dtTarih.BackgroundStyle.Class = "DateTimeInputBackground";
-            this.dtTarih.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.dtTarih.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.dtTarih.ButtonDropDown.Visible = true;
             this.dtTarih.FocusHighlightEnabled = true;
             this.dtTarih.IsPopupCalendarOpen = false;
@@ -163,7 +163,7 @@ namespace AlacakVerecek
             this.dtTarih.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.dtTarih.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
             this.dtTarih.MonthCalendar.BackgroundStyle.Class = "";
-            this.dtTarih.MonthCalendar.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.dtTarih.MonthCalendar.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.dtTarih.MonthCalendar.ClearButtonVisible = true;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
@@ -172,7 +172,7 @@ namespace AlacakVerecek
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
             this.dtTarih.MonthCalendar.CommandsBackgroundStyle.Class = "";
-            this.dtTarih.MonthCalendar.CommandsBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.dtTarih.MonthCalendar.CommandsBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.dtTarih.MonthCalendar.DisplayMonth = new System.DateTime(2009, 12, 1, 0, 0, 0, 0);
             this.dtTarih.MonthCalendar.FirstDayOfWeek = System.DayOfWeek.Monday;
             this.dtTarih.MonthCalendar.MarkedDates = new DateTime[0];
@@ -181,7 +181,7 @@ namespace AlacakVerecek
             this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
             this.dtTarih.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.dtTarih.MonthCalendar.NavigationBackgroundStyle.Class = "";
-            this.dtTarih.MonthCalendar.NavigationBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.dtTarih.MonthCalendar.NavigationBackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.dtTarih.MonthCalendar.TodayButtonVisible = true;
             this.dtTarih.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[0];
             this.dtTarih.Name = "dtTarih";
@@ -189,7 +189,7 @@ namespace AlacakVerecek
             this.dtTarih.TabIndex = 34;
             // labelX6
             this.labelX6.BackgroundStyle.Class = "";
-            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX6.Location = new System.Drawing.Point(11, 184);
             this.labelX6.Name = "labelX6";
             this.labelX6.Size = new System.Drawing.Size(114, 23);
@@ -197,7 +197,7 @@ namespace AlacakVerecek
             this.labelX6.Text = "Açıklama :";
             // labelX5
             this.labelX5.BackgroundStyle.Class = "";
-            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX5.Location = new System.Drawing.Point(11, 155);
             this.labelX5.Name = "labelX5";
             this.labelX5.Size = new System.Drawing.Size(114, 23);
@@ -205,7 +205,7 @@ namespace AlacakVerecek
             this.labelX5.Text = "İşlem Konusu :";
             // labelX4
             this.labelX4.BackgroundStyle.Class = "";
-            this.labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX4.Location = new System.Drawing.Point(11, 96);
             this.labelX4.Name = "labelX4";
             this.labelX4.Size = new System.Drawing.Size(114, 23);
@@ -213,7 +213,7 @@ namespace AlacakVerecek
             this.labelX4.Text = "İşlem Tutarı :";
             // labelX3
             this.labelX3.BackgroundStyle.Class = "";
-            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX3.Location = new System.Drawing.Point(11, 67);
             this.labelX3.Name = "labelX3";
             this.labelX3.Size = new System.Drawing.Size(114, 23);
@@ -221,7 +221,7 @@ namespace AlacakVerecek
             this.labelX3.Text = "İşlem Saati :";
             // labelX2
             this.labelX2.BackgroundStyle.Class = "";
-            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX2.Location = new System.Drawing.Point(11, 38);
             this.labelX2.Name = "labelX2";
             this.labelX2.Size = new System.Drawing.Size(114, 23);
@@ -229,7 +229,7 @@ namespace AlacakVerecek
             this.labelX2.Text = "İşlem Tarihi :";
             // labelX1
             this.labelX1.BackgroundStyle.Class = "";
-            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rectangular;
+            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX1.Location = new System.Drawing.Point(11, 9);
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(114, 23);

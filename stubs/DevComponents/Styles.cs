@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace DevComponents.DotNetBar
 {
-    public enum eCornerType { Square, Rounded, Rectangular }
+    public enum eCornerType { Square, Rounded }
 
     public enum eStyleBorderType { Solid }
 
@@ -22,8 +22,8 @@ namespace DevComponents.DotNetBar
     public enum eColorSchemePart
     {
         PanelBackground, PanelBackground2, PanelBorder, PanelText,
-        BarBackground, BarBackground2, BarDockedBackground, BarDockedBorder,
-        ItemPressedBackground, ItemPressedBackground2, CalendarBackground, CalendarDayBackground
+        BarBackground, BarBackground2, BarDockedBorder,
+        ItemPressedBackground, ItemPressedBackground2
     }
 
     /// <summary>The look of a control or of a part of it (BackgroundStyle, Border, Style, ...).</summary>
