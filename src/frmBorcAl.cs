@@ -61,14 +61,14 @@ namespace AlacakVerecek
 
 			try
 			{
-				string UyariCheckd;
+				string durum;
 				if (chbUyari.Checked == true)
 				{
-					UyariCheckd = "1";
+					durum = "1";
 				}
 				else
 				{
-					UyariCheckd = "0";
+					durum = "0";
 				}
 
 				using OleDbConnection baglanti = ortakislem.baglan();
@@ -86,7 +86,7 @@ namespace AlacakVerecek
 				// The time is taken when the form loads, not when the entry is saved.
 				kaydet.Parameters.AddWithValue("@saat", lblSaat.Text);
 				kaydet.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
-				kaydet.Parameters.AddWithValue("@durum", UyariCheckd);
+				kaydet.Parameters.AddWithValue("@durum", durum);
 				// The reminder date is written even when the warning is off; only durum records
 				// whether it applies.
 				kaydet.Parameters.AddWithValue("@hatirlatmatarihi", dtHatirlatmatarihi.Text);

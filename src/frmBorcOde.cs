@@ -442,26 +442,26 @@ namespace AlacakVerecek
                   "VALUES(@kisikodu,@tutar,@tutarcinsi,@tarih,@saat,@aciklama,@durum,@hatirlatmatarihi,@yapilanislem,@yapilanislemturu)";
 
 
-                OleDbCommand ekle_ = new OleDbCommand(kayit_ekle, baglan);
+                OleDbCommand ekle = new OleDbCommand(kayit_ekle, baglan);
 
-                ekle_.Parameters.AddWithValue("@kisikodu", lblMusteriNo.Text);
+                ekle.Parameters.AddWithValue("@kisikodu", lblMusteriNo.Text);
                 // Amount, date, time and reminder date are sent as display text, so the stored
                 // form follows the current culture's formatting.
-                ekle_.Parameters.AddWithValue("@tutar", txtTutar.Text);
-                ekle_.Parameters.AddWithValue("@tutarcinsi", cbParaBirimi.SelectedValue.ToString());
-                ekle_.Parameters.AddWithValue("@tarih", dtTarih.Text);
-                ekle_.Parameters.AddWithValue("@saat", lblSaat.Text);
-                ekle_.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
-                ekle_.Parameters.AddWithValue("@durum", durum);
+                ekle.Parameters.AddWithValue("@tutar", txtTutar.Text);
+                ekle.Parameters.AddWithValue("@tutarcinsi", cbParaBirimi.SelectedValue.ToString());
+                ekle.Parameters.AddWithValue("@tarih", dtTarih.Text);
+                ekle.Parameters.AddWithValue("@saat", lblSaat.Text);
+                ekle.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
+                ekle.Parameters.AddWithValue("@durum", durum);
                 // The reminder date is stored even when the warning box is unchecked; durum "0"
                 // marks that case.
-                ekle_.Parameters.AddWithValue("@hatirlatmatarihi", dtHatirlatmatarihi.Text);
-                ekle_.Parameters.AddWithValue("@yapilanislem", "Borç Ödediniz");
+                ekle.Parameters.AddWithValue("@hatirlatmatarihi", dtHatirlatmatarihi.Text);
+                ekle.Parameters.AddWithValue("@yapilanislem", "Borç Ödediniz");
                 // "V" marks the row as an outgoing payment.
-                ekle_.Parameters.AddWithValue("@yapilanislemturu", "V");
+                ekle.Parameters.AddWithValue("@yapilanislemturu", "V");
 
-                ekle_.ExecuteNonQuery();
-                ekle_.Dispose();
+                ekle.ExecuteNonQuery();
+                ekle.Dispose();
                 baglan.Close();
                 baglan.Dispose();
 

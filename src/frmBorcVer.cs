@@ -65,15 +65,15 @@ namespace AlacakVerecek
         {
             try
             {
-                string v;
+                string durum;
                 // The reminder flag is stored as the text "1" or "0" in the durum column.
                 if (chbUyari.Checked == true)
                 {
-                    v = "1";
+                    durum = "1";
                 }
                 else
                 {
-                    v = "0";
+                    durum = "0";
                 }
 
                 using OleDbConnection conn = ortakislem.baglan();
@@ -89,7 +89,7 @@ namespace AlacakVerecek
                 emirver.Parameters.AddWithValue("@tarih", dtTarih.Text);
                 emirver.Parameters.AddWithValue("@saat", lblSaat.Text);
                 emirver.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
-                emirver.Parameters.AddWithValue("@durum", v);
+                emirver.Parameters.AddWithValue("@durum", durum);
                 emirver.Parameters.AddWithValue("@hatirlatmatarihi", dtHatirlatmatarihi.Text);
                 emirver.Parameters.AddWithValue("@yapilanislem", "Borç Verdiniz");
                 emirver.Parameters.AddWithValue("@yapilanislemturu", "V");

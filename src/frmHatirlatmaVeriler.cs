@@ -104,15 +104,15 @@ namespace AlacakVerecek
                 using OleDbConnection conn = ortakislem.baglan();
                 // The column is looked up under the name it has, "Id". With no rows, CurrentRow is
                 // null and this throws.
-                int sayac = Convert.ToInt32(dgvHatirlatmakayitlari.Rows[dgvHatirlatmakayitlari.CurrentRow.Index].Cells["Id"].Value);
+                int veriid = Convert.ToInt32(dgvHatirlatmakayitlari.Rows[dgvHatirlatmakayitlari.CurrentRow.Index].Cells["Id"].Value);
                
 
                 string sorgu = "SELECT Id,kisikodu,tutar,tutarcinsi,tarih,saat,yapilanislem,aciklama FROM Veriler where id=?";
                 OleDbCommand komut = new OleDbCommand(sorgu, conn);
-                komut.Parameters.AddWithValue("?", sayac);
+                komut.Parameters.AddWithValue("?", veriid);
                 OleDbDataReader oku = komut.ExecuteReader();
                 oku.Read();
-                frmTumislemler.Verilerid = Convert.ToString(sayac);
+                frmTumislemler.Verilerid = Convert.ToString(veriid);
                 conn.Close();
                 conn.Dispose();
                 dgvHatirlatmakayitlari.Columns["Id"].Visible = false;

@@ -13,7 +13,7 @@ namespace AlacakVerecek
 public class frmKayitDuzenleme : DevComponents.DotNetBar.Office2007Form
     {
         private DevComponents.DotNetBar.Controls.ComboBoxEx cbParaBirimi;
-        private System.Windows.Forms.Label lblMusteriNo;
+        private System.Windows.Forms.Label lblVeriId;
         private DevComponents.DotNetBar.Controls.CheckBoxX chbUyari;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput dtHatirlatmatarihi;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput dtTarih;
@@ -66,7 +66,7 @@ private System.ComponentModel.IContainer components = null;
 private void InitializeComponent()
 {
 this.cbParaBirimi = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-this.lblMusteriNo = new System.Windows.Forms.Label();
+this.lblVeriId = new System.Windows.Forms.Label();
 this.chbUyari = new DevComponents.DotNetBar.Controls.CheckBoxX();
 this.dtHatirlatmatarihi = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
 this.dtTarih = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
@@ -102,13 +102,13 @@ this.cbParaBirimi.Name = "cbParaBirimi";
 this.cbParaBirimi.Size = new System.Drawing.Size(119, 20);
 this.cbParaBirimi.TabIndex = 1;
 // 
-// lblMusteriNo
+// lblVeriId
 // 
-this.lblMusteriNo.AutoSize = true;
-this.lblMusteriNo.Location = new System.Drawing.Point(12, 301);
-this.lblMusteriNo.Name = "lblMusteriNo";
-this.lblMusteriNo.Size = new System.Drawing.Size(0, 13);
-this.lblMusteriNo.TabIndex = 71;
+this.lblVeriId.AutoSize = true;
+this.lblVeriId.Location = new System.Drawing.Point(12, 301);
+this.lblVeriId.Name = "lblVeriId";
+this.lblVeriId.Size = new System.Drawing.Size(0, 13);
+this.lblVeriId.TabIndex = 71;
 // 
 // chbUyari
 // 
@@ -376,7 +376,7 @@ this.Controls.Add(this.btnSil);
 this.Controls.Add(this.txtSaat);
 this.Controls.Add(this.lblYapilanislem);
 this.Controls.Add(this.cbParaBirimi);
-this.Controls.Add(this.lblMusteriNo);
+this.Controls.Add(this.lblVeriId);
 this.Controls.Add(this.chbUyari);
 this.Controls.Add(this.dtHatirlatmatarihi);
 this.Controls.Add(this.dtTarih);
@@ -438,14 +438,14 @@ private void KayitGöster()
 {
 // The entry id comes from frmTumislemler and is held in a hidden label, so the load, update and
 // delete all use the same Id.
-lblMusteriNo.Text = frmTumislemler.Verilerid;
-lblMusteriNo.Visible = false;
+lblVeriId.Text = frmTumislemler.Verilerid;
+lblVeriId.Visible = false;
 
 using OleDbConnection baglanti = ortakislem.baglan();
 
 string listele = "SELECT Veriler.Id,Veriler.kisikodu,kisiler.Kimlik,kisiler.adi,kisiler.soyadi,Veriler.tutar, Veriler.tutarcinsi, Veriler.tarih, Veriler.saat, Veriler.aciklama,Veriler.durum, Veriler.hatirlatmatarihi, Veriler.yapilanislem, Veriler.yapilanislemturu FROM Veriler,kisiler WHERE Veriler.kisikodu=kisiler.Kimlik AND Id=@Id";
 OleDbCommand komut = new OleDbCommand(listele, baglanti);
-komut.Parameters.AddWithValue("@Id", lblMusteriNo.Text);
+komut.Parameters.AddWithValue("@Id", lblVeriId.Text);
 OleDbDataReader dr = komut.ExecuteReader();
 // The result of Read is not checked, so the field reads below assume the id matched one row joined
 // to its person.
@@ -515,7 +515,7 @@ komut.Parameters.AddWithValue("@saat", txtSaat.Text);
 komut.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
 komut.Parameters.AddWithValue("@durum", uyari);
 komut.Parameters.AddWithValue("@hatirlatmatarihi", dtHatirlatmatarihi.Text);
-komut.Parameters.AddWithValue("@Id", lblMusteriNo.Text);
+komut.Parameters.AddWithValue("@Id", lblVeriId.Text);
 komut.ExecuteNonQuery();
 komut.Dispose();
 baglanti.Close();
@@ -609,7 +609,7 @@ if (Yanit == DialogResult.Yes)
 using OleDbConnection baglanti = ortakislem.baglan();
 string sorgula = "DELETE FROM Veriler WHERE Id=@Id";
 OleDbCommand komut = new OleDbCommand(sorgula, baglanti);
-komut.Parameters.AddWithValue("@Id", lblMusteriNo.Text);
+komut.Parameters.AddWithValue("@Id", lblVeriId.Text);
 komut.ExecuteNonQuery();
 baglanti.Close();
 baglanti.Dispose();

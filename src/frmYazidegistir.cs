@@ -37,16 +37,16 @@ namespace AlacakVerecek
         private void ayarlari_kaydet()
         {
 
-            using System.Data.OleDb.OleDbConnection bı = ortakislem.baglan();
+            using System.Data.OleDb.OleDbConnection baglanti = ortakislem.baglan();
             // The update has no WHERE clause, so every row of ayarlar gets the new name; the table
             // is treated as holding a single settings row. OleDb binds the ? by position, not by
             // the parameter name.
-            System.Data.OleDb.OleDbCommand km = new System.Data.OleDb.OleDbCommand("UPDATE ayarlar SET kisifirmaadi=?", bı);
-            km.Parameters.AddWithValue("@kisifirmaadi", this.txtkisifirmaadi.Text);
-            km.ExecuteNonQuery();
-            km.Dispose();
-            bı.Close();
-            bı.Dispose();
+            System.Data.OleDb.OleDbCommand komut = new System.Data.OleDb.OleDbCommand("UPDATE ayarlar SET kisifirmaadi=?", baglanti);
+            komut.Parameters.AddWithValue("@kisifirmaadi", this.txtkisifirmaadi.Text);
+            komut.ExecuteNonQuery();
+            komut.Dispose();
+            baglanti.Close();
+            baglanti.Dispose();
 
         }
         private void btnKisifirmaadikaydet_Click(object sender, EventArgs e)
