@@ -49,48 +49,47 @@ namespace AlacakVerecek
         /// </summary>
         private void DatagridDurum()
         {
-            DataGridView _Tablo = this.dgvKisiyeaitislemler;
-            _Tablo.Columns["kisikodu"].Visible = false;
-            _Tablo.Columns["Id"].Visible = false;
+            dgvKisiyeaitislemler.Columns["kisikodu"].Visible = false;
+            dgvKisiyeaitislemler.Columns["Id"].Visible = false;
             // The numeric kind code and the operation code are hidden because they are used only
             // by the summing loop. The readable kind name is shown instead.
-            _Tablo.Columns["Veriler.tutarcinsi"].Visible = false;
-            _Tablo.Columns["yapilanislemturu"].Visible = false;
-            _Tablo.Columns["adi"].HeaderText = "ADI";
-            _Tablo.Columns["adi"].Visible = true;
-            _Tablo.Columns["adi"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["adi"].Width = 100;
-            _Tablo.Columns["soyadi"].HeaderText = "SOYADI";
-            _Tablo.Columns["soyadi"].Visible = true;
-            _Tablo.Columns["soyadi"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["soyadi"].Width = 100;
-            _Tablo.Columns["tutar"].HeaderText = "TUTAR";
-            _Tablo.Columns["tutar"].Visible = true;
-            _Tablo.Columns["tutar"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["tutar"].Width = 100;
-            _Tablo.Columns["tutar"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvKisiyeaitislemler.Columns["Veriler.tutarcinsi"].Visible = false;
+            dgvKisiyeaitislemler.Columns["yapilanislemturu"].Visible = false;
+            dgvKisiyeaitislemler.Columns["adi"].HeaderText = "ADI";
+            dgvKisiyeaitislemler.Columns["adi"].Visible = true;
+            dgvKisiyeaitislemler.Columns["adi"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["adi"].Width = 100;
+            dgvKisiyeaitislemler.Columns["soyadi"].HeaderText = "SOYADI";
+            dgvKisiyeaitislemler.Columns["soyadi"].Visible = true;
+            dgvKisiyeaitislemler.Columns["soyadi"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["soyadi"].Width = 100;
+            dgvKisiyeaitislemler.Columns["tutar"].HeaderText = "TUTAR";
+            dgvKisiyeaitislemler.Columns["tutar"].Visible = true;
+            dgvKisiyeaitislemler.Columns["tutar"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["tutar"].Width = 100;
+            dgvKisiyeaitislemler.Columns["tutar"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             // Amounts are shown with group separators and two decimals.
-            _Tablo.Columns["tutar"].DefaultCellStyle.Format = "#,##0.00";
-            _Tablo.Columns["tutarcinsleri.tutarcinsi"].HeaderText = "TUTAR CİNSİ";
-            _Tablo.Columns["tutarcinsleri.tutarcinsi"].Visible = true;
-            _Tablo.Columns["tutarcinsleri.tutarcinsi"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["tutarcinsleri.tutarcinsi"].Width = 100;
-            _Tablo.Columns["tarih"].HeaderText = "TARİH";
-            _Tablo.Columns["tarih"].Visible = true;
-            _Tablo.Columns["tarih"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["tarih"].Width = 70;
-            _Tablo.Columns["saat"].HeaderText = "SAAT";
-            _Tablo.Columns["saat"].Visible = true;
-            _Tablo.Columns["saat"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["saat"].Width = 50;
-            _Tablo.Columns["yapilanislem"].HeaderText = "YAPILAN İŞLEM";
-            _Tablo.Columns["yapilanislem"].Visible = true;
-            _Tablo.Columns["yapilanislem"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["yapilanislem"].Width = 100;
-            _Tablo.Columns["aciklama"].HeaderText = "AÇIKLAMA";
-            _Tablo.Columns["aciklama"].Visible = true;
-            _Tablo.Columns["aciklama"].SortMode = DataGridViewColumnSortMode.NotSortable;
-            _Tablo.Columns["aciklama"].Width = 300;
+            dgvKisiyeaitislemler.Columns["tutar"].DefaultCellStyle.Format = "#,##0.00";
+            dgvKisiyeaitislemler.Columns["tutarcinsleri.tutarcinsi"].HeaderText = "TUTAR CİNSİ";
+            dgvKisiyeaitislemler.Columns["tutarcinsleri.tutarcinsi"].Visible = true;
+            dgvKisiyeaitislemler.Columns["tutarcinsleri.tutarcinsi"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["tutarcinsleri.tutarcinsi"].Width = 100;
+            dgvKisiyeaitislemler.Columns["tarih"].HeaderText = "TARİH";
+            dgvKisiyeaitislemler.Columns["tarih"].Visible = true;
+            dgvKisiyeaitislemler.Columns["tarih"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["tarih"].Width = 70;
+            dgvKisiyeaitislemler.Columns["saat"].HeaderText = "SAAT";
+            dgvKisiyeaitislemler.Columns["saat"].Visible = true;
+            dgvKisiyeaitislemler.Columns["saat"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["saat"].Width = 50;
+            dgvKisiyeaitislemler.Columns["yapilanislem"].HeaderText = "YAPILAN İŞLEM";
+            dgvKisiyeaitislemler.Columns["yapilanislem"].Visible = true;
+            dgvKisiyeaitislemler.Columns["yapilanislem"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["yapilanislem"].Width = 100;
+            dgvKisiyeaitislemler.Columns["aciklama"].HeaderText = "AÇIKLAMA";
+            dgvKisiyeaitislemler.Columns["aciklama"].Visible = true;
+            dgvKisiyeaitislemler.Columns["aciklama"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dgvKisiyeaitislemler.Columns["aciklama"].Width = 300;
         }
 
         /// <summary>
@@ -124,20 +123,20 @@ namespace AlacakVerecek
             MalNetdurum = 0;
 
             using OleDbConnection bag = ortakislem.baglan();
-            System.Data.DataTable _DataSource = new System.Data.DataTable();
-            new System.Data.OleDb.OleDbDataAdapter(sorgu, bag).Fill(_DataSource);
-            dgvKisiyeaitislemler.DataSource = _DataSource;
+            System.Data.DataTable tablo = new System.Data.DataTable();
+            new System.Data.OleDb.OleDbDataAdapter(sorgu, bag).Fill(tablo);
+            dgvKisiyeaitislemler.DataSource = tablo;
             bag.Close(); bag.Dispose();
             // Columns exist only after DataSource is set, so the layout must be applied after
             // binding. Every query must return these column names.
             DatagridDurum();
-            for (int i = 0; i < _DataSource.Rows.Count; i++)
+            for (int i = 0; i < tablo.Rows.Count; i++)
             {
-                double tl = Convert.ToDouble(_DataSource.Rows[i]["tutar"]);
-                string islemturu = _DataSource.Rows[i]["yapilanislemturu"].ToString();
+                double tutar = Convert.ToDouble(tablo.Rows[i]["tutar"]);
+                string islemturu = tablo.Rows[i]["yapilanislemturu"].ToString();
                 // Both tables have a tutarcinsi column, so the grid names them with a table
                 // prefix. This one is the numeric kind code; the name comes from tutarcinsleri.
-                string tutarcinsi = _DataSource.Rows[i]["Veriler.tutarcinsi"].ToString();
+                string tutarcinsi = tablo.Rows[i]["Veriler.tutarcinsi"].ToString();
 
                 // Only "A" (received) and "V" (given) rows are counted. Rows with another code, or
                 // with a kind outside 1 to 6, still show in the grid but add to no total.
@@ -146,22 +145,22 @@ namespace AlacakVerecek
                     switch (tutarcinsi)
                     { 
                         case "1":
-                            TLNakitAlinanlar += tl;
+                            TLNakitAlinanlar += tutar;
                             break;
                         case "2":
-                            DolarAlinanlar += tl;
+                            DolarAlinanlar += tutar;
                             break;
                         case "3":
-                            EuroAlinanlar += tl;
+                            EuroAlinanlar += tutar;
                             break;
                         case "4":
-                            AltinAlinanlar += tl;
+                            AltinAlinanlar += tutar;
                             break;
                         case "5":
-                            CekAlinanlar += tl;
+                            CekAlinanlar += tutar;
                             break;
                         case "6":
-                            MalAlinanlar += tl;
+                            MalAlinanlar += tutar;
                             break;
                     }                
                 }
@@ -171,22 +170,22 @@ namespace AlacakVerecek
                     switch (tutarcinsi)
                     {
                         case "1":
-                            TLNakitVerilenler += tl;
+                            TLNakitVerilenler += tutar;
                             break;
                         case "2":
-                            DolarVerilenler += tl;
+                            DolarVerilenler += tutar;
                             break;
                         case "3":
-                            EuroVerilenler += tl;
+                            EuroVerilenler += tutar;
                             break;
                         case "4":
-                            AltinVerilenler += tl;
+                            AltinVerilenler += tutar;
                             break;
                         case "5":
-                            CekVerilenler += tl;
+                            CekVerilenler += tutar;
                             break;
                         case "6":
-                            MalVerilenler += tl;
+                            MalVerilenler += tutar;
                             break;
                     }                
                 }
@@ -496,8 +495,8 @@ namespace AlacakVerecek
             // last query.
             if (frmTumislemler.Verilerid != null)
             {
-                frmKayitDuzenleme frmKayittuzenlemem = new frmKayitDuzenleme();
-                frmKayittuzenlemem.ShowDialog();
+                frmKayitDuzenleme kayitduzenleme = new frmKayitDuzenleme();
+                kayitduzenleme.ShowDialog();
                 SorguListele(OrtakIslemler.sonsorgu);
             }
             else

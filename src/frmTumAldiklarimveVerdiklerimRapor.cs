@@ -54,12 +54,12 @@ namespace AlacakVerecek
                 System.Data.OleDb.OleDbConnection baglan = ortakislem.baglan();//baglantı oluştur
                 string sonsorgu = OrtakIslemler.sonsorgu;
 
-                System.Data.OleDb.OleDbDataAdapter cmd = new System.Data.OleDb.OleDbDataAdapter(sonsorgu, baglan);
+                System.Data.OleDb.OleDbDataAdapter adaptor = new System.Data.OleDb.OleDbDataAdapter(sonsorgu, baglan);
 
                 var dt = new DataTable();
                 // The rows are copied into the DataTable here. That is why the connection can be
                 // closed right after SetDataSource without emptying the report.
-                cmd.Fill(dt);
+                adaptor.Fill(dt);
                 report = new CrTumAldiklarinizVerdikleriniz();                
                 report.SetDataSource(dt);
                 baglan.Close();
@@ -72,8 +72,8 @@ namespace AlacakVerecek
                 TextObject baslik = report.ReportDefinition.ReportObjects["Text1"] as TextObject;
                 baslik.Text = OrtakIslemler.raporbaslik;
 
-                TextObject tarihaday = report.ReportDefinition.ReportObjects["textTariharalik"] as TextObject;
-                tarihaday.Text = OrtakIslemler.tarih1+" / "+OrtakIslemler.tarih2;
+                TextObject tarihAraligi = report.ReportDefinition.ReportObjects["textTariharalik"] as TextObject;
+                tarihAraligi.Text = OrtakIslemler.tarih1+" / "+OrtakIslemler.tarih2;
 
                 TextObject tutarcinsi1 = report.ReportDefinition.ReportObjects["TextTutarcinsi1"] as TextObject;
                 tutarcinsi1.Text = OrtakIslemler.tutarcinsi1;

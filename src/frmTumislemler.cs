@@ -180,7 +180,7 @@ namespace AlacakVerecek
             // type is outside "1" to "6", is shown in the grid but counted nowhere.
             for (int i = 0; i < tablo.Rows.Count; i++)
             {
-                double toplam = Convert.ToDouble(tablo.Rows[i]["tutar"]);
+                double tutar = Convert.ToDouble(tablo.Rows[i]["tutar"]);
                 string yapilanislemturu = tablo.Rows[i]["yapilanislemturu"].ToString();
                 string tutarcinsi = tablo.Rows[i]["Veriler.tutarcinsi"].ToString();
 
@@ -189,22 +189,22 @@ namespace AlacakVerecek
                     switch (tutarcinsi)
                     {
                         case "1":  /* TL-NAKİT*/
-                            TLNakitAlinanlar = TLNakitAlinanlar + toplam;
+                            TLNakitAlinanlar = TLNakitAlinanlar + tutar;
                             break;
                         case "2":/* DOLAR*/
-                            DolarAlinanlar = DolarAlinanlar + toplam;
+                            DolarAlinanlar = DolarAlinanlar + tutar;
                             break;
                         case "3": /* EURO*/
-                            EuroAlinanlar = EuroAlinanlar + toplam;
+                            EuroAlinanlar = EuroAlinanlar + tutar;
                             break;
                         case "4":/* ALTIN*/
-                            AltinAlinanlar = AltinAlinanlar + toplam;
+                            AltinAlinanlar = AltinAlinanlar + tutar;
                             break;
                         case "5": /* ÇEK-TL*/
-                            CekAlinanlar = CekAlinanlar + toplam;
+                            CekAlinanlar = CekAlinanlar + tutar;
                             break;
                         case "6":/* MAL*/
-                            MalAlinanlar = MalAlinanlar + toplam;
+                            MalAlinanlar = MalAlinanlar + tutar;
                             break;
                     }
                 }
@@ -214,22 +214,22 @@ namespace AlacakVerecek
                     switch (tutarcinsi)
                     {
                         case "1":  /* TL-NAKİT*/
-                            TLNakitVerilenler = TLNakitVerilenler + toplam;
+                            TLNakitVerilenler = TLNakitVerilenler + tutar;
                             break;
                         case "2":/* DOLAR*/
-                            DolarVerilenler = DolarVerilenler + toplam;
+                            DolarVerilenler = DolarVerilenler + tutar;
                             break;
                         case "3": /* EURO*/
-                            EuroVerilenler = EuroVerilenler + toplam;
+                            EuroVerilenler = EuroVerilenler + tutar;
                             break;
                         case "4":/* ALTIN*/
-                            AltinVerilenler = AltinVerilenler + toplam;
+                            AltinVerilenler = AltinVerilenler + tutar;
                             break;
                         case "5": /* ÇEK-TL*/
-                            CekVerilenler = CekVerilenler + toplam;
+                            CekVerilenler = CekVerilenler + tutar;
                             break;
                         case "6":/* MAL*/
-                            MalVerilenler = MalVerilenler + toplam;
+                            MalVerilenler = MalVerilenler + tutar;
                             break;
                     }
                 }
@@ -558,8 +558,8 @@ namespace AlacakVerecek
         #region btnBorcOde
         private void btnBorcOde_Click(object sender, EventArgs e)
         {
-            frmBorcOde borcal = new frmBorcOde();
-            borcal.ShowDialog();
+            frmBorcOde borcode = new frmBorcOde();
+            borcode.ShowDialog();
             SorguListele(OrtakIslemler.sonsorgu);
             BalonAciklamalari();
         }
@@ -568,8 +568,8 @@ namespace AlacakVerecek
         #region btnBorcVer
         private void btnBorcVer_Click(object sender, EventArgs e)
         {
-            frmBorcVer borcal = new frmBorcVer();
-            borcal.ShowDialog();
+            frmBorcVer borcver = new frmBorcVer();
+            borcver.ShowDialog();
             SorguListele(OrtakIslemler.sonsorgu);
             BalonAciklamalari();
         }
@@ -578,8 +578,8 @@ namespace AlacakVerecek
         #region btnBorcOdesin
         private void btnBorcOdesin_Click(object sender, EventArgs e)
         {
-            frmBorcOdesin borcal = new frmBorcOdesin();
-            borcal.ShowDialog();
+            frmBorcOdesin borcodesin = new frmBorcOdesin();
+            borcodesin.ShowDialog();
             SorguListele(OrtakIslemler.sonsorgu);
             BalonAciklamalari();
         }

@@ -51,19 +51,19 @@ namespace AlacakVerecek
                 baglanti.Close();
                 baglanti.Dispose();
                 ////////////////////////////////////////////////////////////
-                CrystalDecisions.CrystalReports.Engine.TextObject txt1;
+                CrystalDecisions.CrystalReports.Engine.TextObject txtBaslik;
                 // Report objects are looked up by their exact names in the report definition. With
                 // "as", a missing or renamed object gives null, and the next line then throws. The
                 // catch below stops all further steps, so the later fields stay unfilled and the
                 // viewer gets no report.
-                txt1 = report.ReportDefinition.ReportObjects["Text1"] as CrystalDecisions.CrystalReports.Engine.TextObject;
-                txt1.Text = OrtakIslemler.raporbaslik;
+                txtBaslik = report.ReportDefinition.ReportObjects["Text1"] as CrystalDecisions.CrystalReports.Engine.TextObject;
+                txtBaslik.Text = OrtakIslemler.raporbaslik;
                 ////////////////////////////////////////////////////////////
-                CrystalDecisions.CrystalReports.Engine.TextObject txtTarihaRalik;
-                txtTarihaRalik = report.ReportDefinition.ReportObjects["textTariharalik"] as CrystalDecisions.CrystalReports.Engine.TextObject;
+                CrystalDecisions.CrystalReports.Engine.TextObject txtTarihAralik;
+                txtTarihAralik = report.ReportDefinition.ReportObjects["textTariharalik"] as CrystalDecisions.CrystalReports.Engine.TextObject;
                 // Shows the range as the two stored values joined by " / ", in the order tarih1
                 // then tarih2, exactly as those strings were stored.
-                txtTarihaRalik.Text = OrtakIslemler.tarih1 + " / " + OrtakIslemler.tarih2;
+                txtTarihAralik.Text = OrtakIslemler.tarih1 + " / " + OrtakIslemler.tarih2;
                 ////////////////////////////////////////////////////////////
                 CrystalDecisions.CrystalReports.Engine.TextObject txtAdiSoyadi;
                 txtAdiSoyadi = report.ReportDefinition.ReportObjects["textAdiSoyadi"] as CrystalDecisions.CrystalReports.Engine.TextObject;
@@ -161,9 +161,9 @@ namespace AlacakVerecek
                 txtAltinVerilenler = report.ReportDefinition.ReportObjects["tetxAltinVerilenler"] as CrystalDecisions.CrystalReports.Engine.TextObject;
                 txtAltinVerilenler.Text = frmTumislemler.AltinVerilenler.ToString();
                 ////////////////////////////////////////////////////////////
-                CrystalDecisions.CrystalReports.Engine.TextObject txtAltinCetdurum;
-                txtAltinCetdurum = report.ReportDefinition.ReportObjects["textAltinNetDurum"] as CrystalDecisions.CrystalReports.Engine.TextObject;
-                txtAltinCetdurum.Text = frmTumislemler.AltinNetdurum.ToString();
+                CrystalDecisions.CrystalReports.Engine.TextObject txtAltinNetdurum;
+                txtAltinNetdurum = report.ReportDefinition.ReportObjects["textAltinNetDurum"] as CrystalDecisions.CrystalReports.Engine.TextObject;
+                txtAltinNetdurum.Text = frmTumislemler.AltinNetdurum.ToString();
                 ////////////////////////////////////////////////////////////
                 CrystalDecisions.CrystalReports.Engine.TextObject txtAltinDurum;
                 txtAltinDurum = report.ReportDefinition.ReportObjects["textAltinDurum"] as CrystalDecisions.CrystalReports.Engine.TextObject;
@@ -199,9 +199,9 @@ namespace AlacakVerecek
                 txtMalNetdurum = report.ReportDefinition.ReportObjects["textMalNetDurum"] as CrystalDecisions.CrystalReports.Engine.TextObject;
                 txtMalNetdurum.Text = frmTumislemler.MalNetdurum.ToString();
                 ////////////////////////////////////////////////////////////
-                CrystalDecisions.CrystalReports.Engine.TextObject txtMsalDurum;
-                txtMsalDurum = report.ReportDefinition.ReportObjects["textMalDurum"] as CrystalDecisions.CrystalReports.Engine.TextObject;
-                txtMsalDurum.Text = frmTumislemler.MalDurum.ToString();
+                CrystalDecisions.CrystalReports.Engine.TextObject txtMalDurum;
+                txtMalDurum = report.ReportDefinition.ReportObjects["textMalDurum"] as CrystalDecisions.CrystalReports.Engine.TextObject;
+                txtMalDurum.Text = frmTumislemler.MalDurum.ToString();
                 ////////////////////////////////////////////////////////////
                 crystalReportViewer1.ReportSource = report;
             }
