@@ -71,26 +71,26 @@ namespace AlacakVerecek
                 baglanti.Close();
                 baglanti.Dispose();
                 //raporda olacak text (tutar cinsi) degerleri
-                TextObject text1 = report.ReportDefinition.ReportObjects["TextTutarcinsi1"] as TextObject;
-                text1.Text = OrtakIslemler.tutarcinsi1;
+                TextObject tutarcinsi1 = report.ReportDefinition.ReportObjects["TextTutarcinsi1"] as TextObject;
+                tutarcinsi1.Text = OrtakIslemler.tutarcinsi1;
 
-                TextObject text2 = report.ReportDefinition.ReportObjects["TextTutarcinsi2"] as TextObject;
-                text2.Text = OrtakIslemler.tutarcinsi2;
+                TextObject tutarcinsi2 = report.ReportDefinition.ReportObjects["TextTutarcinsi2"] as TextObject;
+                tutarcinsi2.Text = OrtakIslemler.tutarcinsi2;
 
-                TextObject text3 = report.ReportDefinition.ReportObjects["TextTutarcinsi3"] as TextObject;
-                text3.Text = OrtakIslemler.tutarcinsi3;
+                TextObject tutarcinsi3 = report.ReportDefinition.ReportObjects["TextTutarcinsi3"] as TextObject;
+                tutarcinsi3.Text = OrtakIslemler.tutarcinsi3;
 
-                TextObject text4 = report.ReportDefinition.ReportObjects["TextTutarcinsi4"] as TextObject;
-                text4.Text = OrtakIslemler.tutarcinsi4;
+                TextObject tutarcinsi4 = report.ReportDefinition.ReportObjects["TextTutarcinsi4"] as TextObject;
+                tutarcinsi4.Text = OrtakIslemler.tutarcinsi4;
 
-                TextObject text5 = report.ReportDefinition.ReportObjects["TextTutarcinsi5"] as TextObject;
-                text5.Text = OrtakIslemler.tutarcinsi5;
+                TextObject tutarcinsi5 = report.ReportDefinition.ReportObjects["TextTutarcinsi5"] as TextObject;
+                tutarcinsi5.Text = OrtakIslemler.tutarcinsi5;
 
-                TextObject text6 = report.ReportDefinition.ReportObjects["TextTutarcinsi6"] as TextObject;
-                text6.Text = OrtakIslemler.tutarcinsi6;
+                TextObject tutarcinsi6 = report.ReportDefinition.ReportObjects["TextTutarcinsi6"] as TextObject;
+                tutarcinsi6.Text = OrtakIslemler.tutarcinsi6;
 
-                TextObject baslikno = report.ReportDefinition.ReportObjects["baslik"] as TextObject;
-                baslikno.Text = OrtakIslemler.raporbaslik;
+                TextObject baslik = report.ReportDefinition.ReportObjects["baslik"] as TextObject;
+                baslik.Text = OrtakIslemler.raporbaslik;
 
                 TextObject textTl = report.ReportDefinition.ReportObjects["textTl"] as TextObject;
                 // The totals are formatted with ToString under the current culture before ayir

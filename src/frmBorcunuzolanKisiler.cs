@@ -45,7 +45,7 @@ namespace AlacakVerecek
 
 
         //Sorguyu çalıştırır, sonuçları listeler ve toplamları hesaplar
-        private void SorguListele(string text)
+        private void SorguListele(string sorgu)
         {
             // The totals are static fields on the report form and are added to, not assigned. They
             // must be zeroed before every query, or a second filter would add onto the first
@@ -54,7 +54,7 @@ namespace AlacakVerecek
             OleDbConnection baglanti;
             baglanti = ortakislem.baglan();
             DataTable dt = new DataTable();
-            OleDbDataAdapter aranankayitlar = new OleDbDataAdapter((string)text, baglanti);
+            OleDbDataAdapter aranankayitlar = new OleDbDataAdapter(sorgu, baglanti);
             aranankayitlar.Fill(dt);
             // The grid is bound before the totals loop runs. If the query returns no rows, the
             // grid is empty and all six totals stay at zero.
@@ -71,35 +71,35 @@ namespace AlacakVerecek
             // tutarları hesapla
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                double tutarlar;
-                tutarlar = Math.Abs(Convert.ToDouble(ortakislem.ayir(dt.Rows[i]["tutar"].ToString())));
+                double tutar;
+                tutar = Math.Abs(Convert.ToDouble(ortakislem.ayir(dt.Rows[i]["tutar"].ToString())));
                 // The key is the numeric type id (Veriler.tutarcinsi), not the display name column
                 // tutarcinsleri.tutarcinsi. Ids outside 1 to 6 match no case, so their rows are
                 // listed in the grid but left out of every total.
                 switch (dt.Rows[i]["Veriler.tutarcinsi"].ToString())
                 {
                     case "1":
-                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi1 += tutarlar;
+                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi1 += tutar;
                         break;
 
                     case "2":
-                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi2 += tutarlar;
+                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi2 += tutar;
                         break;
 
                     case "3":
-                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi3 += tutarlar;
+                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi3 += tutar;
                         break;
 
                     case "4":
-                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi4 += tutarlar;
+                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi4 += tutar;
                         break;
 
                     case "5":
-                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi5 += tutarlar;
+                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi5 += tutar;
                         break;
 
                     case "6":
-                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi6 += tutarlar;
+                        frmBorcluAlacakliKisilerRapor.toplam_tutarcinsi6 += tutar;
                         break;
                 }
 
@@ -107,7 +107,7 @@ namespace AlacakVerecek
 
             // The report form reads this static query text when it is opened, so the printed
             // report shows whatever list was loaded last.
-            frmBorcluAlacakliKisilerRapor.RaporSorgusu = text;
+            frmBorcluAlacakliKisilerRapor.RaporSorgusu = sorgu;
             ToplamDegerleriGoster();
         }
 
@@ -217,8 +217,8 @@ namespace AlacakVerecek
             {
                 // Building the report form can throw when the Crystal Reports runtime is missing.
                 // The catch treats any exception here as that case.
-                frmBorcluAlacakliKisilerRapor frmradore = new frmBorcluAlacakliKisilerRapor();
-                frmradore.ShowDialog();
+                frmBorcluAlacakliKisilerRapor frm = new frmBorcluAlacakliKisilerRapor();
+                frm.ShowDialog();
             }
             catch
             {

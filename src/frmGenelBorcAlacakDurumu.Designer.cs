@@ -842,7 +842,7 @@ namespace AlacakVerecek
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "KİŞİLERE YAPTIĞINIZ TÜM İŞLEMLERE AİT GENEL BORÇ / ALACAK DURUMUNUZ...!";
-            this.Load += new System.EventHandler(this.frmGenelKasaDurumu_Load);
+            this.Load += new System.EventHandler(this.frmGenelBorcAlacakDurumu_Load);
             this.groupPanel6.ResumeLayout(false);
             this.groupPanel6.PerformLayout();
             this.groupPanel7.ResumeLayout(false);

@@ -435,12 +435,10 @@ namespace AlacakVerecek
             pbTlnakit.BackColor = Color.Transparent;
 
             //Transparan Labellar elek ediliyor.
-            Control ctrl;
             // Only direct children of the form and of groupPanel5 through groupPanel8 are visited.
             // A label placed inside a deeper container keeps its own background.
-            foreach (Control ctrl_loopVariable in this.Controls)
+            foreach (Control ctrl in this.Controls)
             {
-                ctrl = ctrl_loopVariable;
                 if (ctrl is Label)
                 {
                     ctrl.BackColor = Color.Transparent;
@@ -450,9 +448,8 @@ namespace AlacakVerecek
                     ctrl.BackColor = Color.Transparent;
                 }
             }
-            foreach (Control ctrl_loopVariable in this.groupPanel5.Controls)
+            foreach (Control ctrl in this.groupPanel5.Controls)
             {
-                ctrl = ctrl_loopVariable;
                 if (ctrl is Label)
                 {
                     ctrl.BackColor = Color.Transparent;
@@ -462,9 +459,8 @@ namespace AlacakVerecek
                     ctrl.BackColor = Color.Transparent;
                 }
             }
-            foreach (Control ctrl_loopVariable in this.groupPanel6.Controls)
+            foreach (Control ctrl in this.groupPanel6.Controls)
             {
-                ctrl = ctrl_loopVariable;
                 if (ctrl is Label)
                 {
                     ctrl.BackColor = Color.Transparent;
@@ -474,9 +470,8 @@ namespace AlacakVerecek
                     ctrl.BackColor = Color.Transparent;
                 }
             }
-            foreach (Control ctrl_loopVariable in this.groupPanel7.Controls)
+            foreach (Control ctrl in this.groupPanel7.Controls)
             {
-                ctrl = ctrl_loopVariable;
                 if (ctrl is Label)
                 {
                     ctrl.BackColor = Color.Transparent;
@@ -486,9 +481,8 @@ namespace AlacakVerecek
                     ctrl.BackColor = Color.Transparent;
                 }
             }
-            foreach (Control ctrl_loopVariable in this.groupPanel8.Controls)
+            foreach (Control ctrl in this.groupPanel8.Controls)
             {
-                ctrl = ctrl_loopVariable;
                 if (ctrl is Label)
                 {
                     ctrl.BackColor = Color.Transparent;
@@ -537,7 +531,7 @@ namespace AlacakVerecek
         /// On opening, the date bounds are the pickers' MinDate and MaxDate, not today. This makes
         /// the first totals cover every record. The pickers still show today.
         /// </summary>
-        private void frmGenelKasaDurumu_Load(object sender, EventArgs e)
+        private void frmGenelBorcAlacakDurumu_Load(object sender, EventArgs e)
         {
             tutarcinsleriniVeritabanindanAl();
             Transparanyap();

@@ -85,15 +85,15 @@ namespace AlacakVerecek
         /// <summary>
         /// Sorgu Listele
         /// </summary>
-        /// <param name="text"></param>
-        private void SorguListele(string text)
+        /// <param name="sorgu"></param>
+        private void SorguListele(string sorgu)
         {
             // The totals are static on the report form and are shared with it. They are cleared
             // first, or every refresh would add onto the previous sums.
             RaporicintoplamDegiskenSifirla();
             OleDbConnection baglanti = ortakislem.baglan();
             DataTable dtContent = new DataTable();
-            OleDbDataAdapter da = new OleDbDataAdapter(text, baglanti);
+            OleDbDataAdapter da = new OleDbDataAdapter(sorgu, baglanti);
             da.Fill(dtContent);
             dgSadeceborclular.DataSource = dtContent;
             // Columns exist only after the grid has a DataSource, so the setup follows every
@@ -136,7 +136,7 @@ namespace AlacakVerecek
             }
             // The report form reads this query and the six totals, so both are set only after the
             // summing loop has finished.
-            frmBorcluAlacakliKisilerRapor.RaporSorgusu = text;
+            frmBorcluAlacakliKisilerRapor.RaporSorgusu = sorgu;
             // The text boxes follow type order: 1 TL cash, 2 dollar, 3 euro, 4 gold, 5 cheque, 6
             // goods. This matches the label order set in tutarcinsleriniVeritabanindanAl.
             ToplamDegerleriGoster();
@@ -269,7 +269,7 @@ namespace AlacakVerecek
 /// </summary>
 /// <param name="sender"></param>
 /// <param name="e"></param>
-        private void cbSadecealacaklilar_TextChanged(object sender, System.EventArgs e)
+        private void cbSadeceborclularTutarCinsleri_TextChanged(object sender, System.EventArgs e)
         {
             try
             {
@@ -452,7 +452,7 @@ namespace AlacakVerecek
             this.cbSadeceborclularTutarCinsleri.Size = new System.Drawing.Size(170, 20);
             this.cbSadeceborclularTutarCinsleri.TabIndex = 96;
             this.cbSadeceborclularTutarCinsleri.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cbSadeceborclular_KeyPress);
-            this.cbSadeceborclularTutarCinsleri.TextChanged += new System.EventHandler(this.cbSadecealacaklilar_TextChanged);
+            this.cbSadeceborclularTutarCinsleri.TextChanged += new System.EventHandler(this.cbSadeceborclularTutarCinsleri_TextChanged);
             // 
             // labelX2
             // 
