@@ -43,8 +43,8 @@ namespace AlacakVerecek
                 using OleDbConnection baglanti = ortakislem.baglan();
                 // When the grid is empty, CurrentRow is null and the catch empties the text boxes,
                 // so no deleted record stays in them.
-                int index = Convert.ToInt32(dgvKonular.Rows[dgvKonular.CurrentRow.Index].Cells[0].Value);
-                OleDbCommand komut = new OleDbCommand("SELECT id,islem,konuadi FROM kasakonular WHERE  id=" + index, baglanti);
+                int id = Convert.ToInt32(dgvKonular.Rows[dgvKonular.CurrentRow.Index].Cells[0].Value);
+                OleDbCommand komut = new OleDbCommand("SELECT id,islem,konuadi FROM kasakonular WHERE  id=" + id, baglanti);
                 OleDbDataReader dr = komut.ExecuteReader();
                 dr.Read();
                 txtKonuadi.Text = dr["konuadi"].ToString();

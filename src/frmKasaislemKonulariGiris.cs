@@ -227,10 +227,10 @@ namespace AlacakVerecek
 		{
 			// The query keeps id as the first column because kayit_goster and the double-click
 			// handler read the key from Cells[0].
-			string yol = "SELECT id,konuadi FROM kasakonular WHERE islem='gelir'";
+			string sql = "SELECT id,konuadi FROM kasakonular WHERE islem='gelir'";
 			OleDbConnection OleDbconn = this.ortakislem.baglan();
 			DataTable dt = new DataTable();
-			new OleDbDataAdapter(yol, OleDbconn).Fill(dt);
+			new OleDbDataAdapter(sql, OleDbconn).Fill(dt);
 			this.dgvKonular.DataSource = dt;
 			// The id column is made visible here and hidden again by kayit_goster, so callers list
 			// first and then show a record.
@@ -257,8 +257,8 @@ namespace AlacakVerecek
 				// The key is re-read from the database rather than taken from the grid cells, so
 				// the boxes show the stored values.
 				int id = Convert.ToInt32(this.dgvKonular.Rows[this.dgvKonular.CurrentRow.Index].Cells[0].Value);
-				string yol = "SELECT id,islem,konuadi FROM kasakonular WHERE  id=" + id;
-				OleDbDataReader dr = new OleDbCommand(yol, OleDbconn).ExecuteReader();
+				string sql = "SELECT id,islem,konuadi FROM kasakonular WHERE  id=" + id;
+				OleDbDataReader dr = new OleDbCommand(sql, OleDbconn).ExecuteReader();
 				dr.Read();
 				this.txtKonuadi.Text = dr["konuadi"].ToString();
 				this.txtKonuid.Text = dr["id"].ToString();
@@ -408,9 +408,9 @@ namespace AlacakVerecek
 			try
 			{
 				using OleDbConnection conn = this.ortakislem.baglan();
-				int txtkonuid = Convert.ToInt32(this.dgvKonular.Rows[this.dgvKonular.CurrentRow.Index].Cells[0].Value);
-				OleDbCommand okuk = new OleDbCommand("Select * From kasakonular where id=" + txtkonuid, conn);
-				OleDbDataReader dr = okuk.ExecuteReader();
+				int id = Convert.ToInt32(this.dgvKonular.Rows[this.dgvKonular.CurrentRow.Index].Cells[0].Value);
+				OleDbCommand komut = new OleDbCommand("Select * From kasakonular where id=" + id, conn);
+				OleDbDataReader dr = komut.ExecuteReader();
 				if (dr.HasRows && dr.Read())
 				{
 					frmKasaislemKonulariGiris.islemkonusu = dr["konuadi"].ToString();
