@@ -388,7 +388,7 @@ namespace AlacakVerecek
                 if (ctrl != null)
                 {
                     ctrl.Focus();
-                    return true; ;
+                    return true;
                 }
             }
             return base.ProcessDialogKey(keyData);
