@@ -119,7 +119,10 @@ namespace AlacakVerecek
             }
             catch
             {
+                // On any failure the key is cleared. The double-click handler treats null as "no
+                // record".
                 dgvHatirlatmakayitlari.Columns["Id"].Visible = false;
+                frmTumislemler.Verilerid = null;
             }
         }
 
@@ -141,8 +144,15 @@ namespace AlacakVerecek
             try
             {
                 kayit_goster();
-                frmKayitDuzenleme kayitduzenleme = new frmKayitDuzenleme();
-                kayitduzenleme.ShowDialog();
+                if (frmTumislemler.Verilerid != null)
+                {
+                    frmKayitDuzenleme kayitduzenleme = new frmKayitDuzenleme();
+                    kayitduzenleme.ShowDialog();
+                }
+                else
+                {
+                    MessageBox.Show("Veri bulunamadı.Veri kaydettikten sonra Lütfen tekrar deneyiniz.", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
             catch { }
         }

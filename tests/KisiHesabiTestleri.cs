@@ -198,6 +198,14 @@ namespace AlacakVerecek.Tests
                 f.Close();
             });
             Assert.Equal("frmKayitDuzenleme:300", acilan);
+
+            // With no reminder due, the record opened before is not opened again.
+            Sql("UPDATE Veriler SET durum='0'");
+            Olay(form, "OnActivated");
+            acilan = null;
+            Yanitla(() => Olay(liste, "OnDoubleClick"), "OK", f => { acilan = f.GetType().Name; f.Close(); });
+            Assert.Null(acilan);
+            Assert.Equal(new[] { "Veri bulunamadı.Veri kaydettikten sonra Lütfen tekrar deneyiniz." }, mesajlar);
         }
 
         [Fact]
