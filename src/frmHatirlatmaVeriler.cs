@@ -148,6 +148,7 @@ namespace AlacakVerecek
                 {
                     frmKayitDuzenleme kayitduzenleme = new frmKayitDuzenleme();
                     kayitduzenleme.ShowDialog();
+                    hatirlatmalari_listele();
                 }
                 else
                 {
@@ -158,8 +159,9 @@ namespace AlacakVerecek
         }
 
         /// <summary>
-        /// Activated fires each time the form regains focus, including after the edit dialog
-        /// closes, so the list is reloaded with any edited values.
+        /// Activated fires each time the form regains focus, so the list is reloaded with any
+        /// changed values. Mono does not activate it again when the edit dialog closes, so the
+        /// double-click handler reloads the list itself.
         /// </summary>
         private void frmHatirlatmaVeriler_Activated(object sender, EventArgs e)
         {

@@ -199,6 +199,11 @@ namespace AlacakVerecek.Tests
             });
             Assert.Equal("frmKayitDuzenleme:300", acilan);
 
+            // A record deleted from its edit form leaves the list once the form closes.
+            Yanitla(() => CiftTikla(liste, 1), "Yes", f => Tikla(f, "btnSil"));
+            Assert.Equal(new[] { -250.0 }, liste.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDouble(r.Cells["tutar"].Value)));
+            mesajlar.Clear();
+
             // With no reminder due, the record opened before is not opened again.
             Sql("UPDATE Veriler SET durum='0'");
             Olay(form, "OnActivated");
